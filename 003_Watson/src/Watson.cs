@@ -127,7 +127,7 @@ namespace Watson
 
                 int curLeft = System.Console.CursorLeft;
 
-                decimal percent = (decimal)complete / (decimal)(maxVal - 1);
+                decimal percent = (decimal)complete / (decimal)maxVal;
                 int chars = (int)Math.Floor(percent / ((decimal)1 / barSize));
                 string p1 = String.Empty, p2 = String.Empty;
                 string prog = p1.PadLeft(chars, progressCharacter);
