@@ -40,10 +40,13 @@ namespace UnityEngine
         {
             if (original is GameObject go) return (T)(Object)Host.Clone(go);
             if (original is Component c) return (T)(Object)Host.Clone(c.gameObject).GetComponent(c.GetType());
-            var copy = (T)original.MemberwiseClone();
+            var copy = (T)original.Copy();
             copy.destroyed = false;
             return copy;
         }
+
+        /// <summary>Instantiate's copy of an asset (meshes, materials and textures copy their contents too).</summary>
+        internal virtual Object Copy() => (Object)MemberwiseClone();
 
         public static void Destroy(Object obj) => DestroyImmediate(obj);
 

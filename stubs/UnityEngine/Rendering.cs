@@ -68,6 +68,13 @@ namespace UnityEngine
 
         /// <summary>The texels, row by row from the bottom (allocated on first use).</summary>
         internal Color32[] texels => data ?? (data = new Color32[width * height]);
+
+        internal override Object Copy()
+        {
+            var copy = (Texture)MemberwiseClone();
+            copy.data = (Color32[])data?.Clone();
+            return copy;
+        }
     }
 
     public sealed partial class Texture2D : Texture
@@ -213,6 +220,8 @@ namespace UnityEngine
             floats = new Dictionary<string, float>(source.floats);
         }
 
+        internal override Object Copy() => new Material(this);
+
         public Color color { get => GetColor("_Color"); set => SetColor("_Color", value); }
         public Texture mainTexture { get => GetTexture("_MainTex"); set => SetTexture("_MainTex", value); }
         public void SetTexture(string name, Texture value) => textures[name] = value;
@@ -225,7 +234,7 @@ namespace UnityEngine
 
     public sealed partial class Mesh : Object
     {
-        readonly List<int[]> subMeshes = new List<int[]> { new int[0] };
+        List<int[]> subMeshes = new List<int[]> { new int[0] };
         public Vector3[] vertices = new Vector3[0];
         public Color[] colors = new Color[0];
         public Vector2[] uv = new Vector2[0];
@@ -243,6 +252,13 @@ namespace UnityEngine
             normals = new Vector3[0];
             subMeshes.Clear();
             subMeshes.Add(new int[0]);
+        }
+
+        internal override Object Copy()
+        {
+            var copy = (Mesh)MemberwiseClone();
+            copy.subMeshes = new List<int[]>(subMeshes);
+            return copy;
         }
 
         public void SetVertices(List<Vector3> inVertices) => vertices = inVertices.ToArray();

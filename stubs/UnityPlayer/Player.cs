@@ -72,14 +72,15 @@ public static partial class Player
         {
             var name = SceneManager.pending;
             SceneManager.pending = null;
-            Host.Unload();
             Load(name);
         }
     }
 
-    /// <summary>Builds a scene with its builder from Scenes, then sends Awake to its objects.</summary>
+    /// <summary>Unloads the current scene (all but DontDestroyOnLoad objects), builds the named one with its
+    /// builder from Scenes, then sends Awake to its objects.</summary>
     public static void Load(string name)
     {
+        Host.Unload();
         Host.loading = true;
         try
         {
