@@ -47,6 +47,13 @@ public class ShapeTests : IDisposable
     string Label(string name) => vector.transform.Find(name).GetComponent<Text>().text;
     static void Near(Vector2 expected, Vector2 actual) => Assert.True(Vector2.Distance(expected, actual) < 1e-3f, expected + " != " + actual);
 
+    // Just outside the fill, 0.1 off the middle of edge a-b, square to it.
+    Vector3 Beside(int a, int b)
+    {
+        Vector3 mid = (World(a) + World(b)) / 2, d = (World(b) - World(a)).normalized, n = new Vector3(d.y, -d.x, 0);
+        return mid + n * (Vector3.Dot(n, mid - Shape.transform.position) < 0 ? -0.1f : 0.1f);
+    }
+
     ProtoShape2D AddShape()
     {
         Lines("click ShapeManager AddShape");
@@ -141,7 +148,7 @@ public class ShapeTests : IDisposable
     {
         var ps = AddShape();
         var mid = (World(0) + World(1)) / 2;
-        var hover = mid + (mid - ps.transform.position).normalized * 0.1f; // just outside the fill
+        var hover = Beside(0, 1);
         Lines("move " + At(hover));
         var marker = sm.transform.Find("Marker");
         Assert.True(marker.gameObject.activeSelf);
@@ -222,7 +229,7 @@ public class ShapeTests : IDisposable
         Near(ps.points[0].position, ps.pointsFinal[0]);
         Near(ps.points[2].position, ps.pointsFinal[20]);
         var mid = (World(2) + World(3)) / 2;
-        var hover = mid + (mid - ps.transform.position).normalized * 0.1f;
+        var hover = Beside(2, 3);
         Lines("move " + At(hover), "mouse 0 down " + At(hover), "mouse 0 up " + At(hover));
         Assert.Equal(5, ps.points.Count);
         Near(mid, World(3));
