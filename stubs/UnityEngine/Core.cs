@@ -277,7 +277,7 @@ namespace UnityEngine
             Object blank;
             if (systemTypeInstance == typeof(Texture2D) || systemTypeInstance == typeof(Texture)) blank = new Texture2D(1, 1);
             else if (systemTypeInstance == typeof(GameObject)) blank = new GameObject(path) { isPrefabAsset = true };
-            else if (systemTypeInstance == typeof(Object)) blank = new Material((Shader)null);
+            else if (systemTypeInstance == typeof(Object) || systemTypeInstance == typeof(Material)) blank = new Material((Shader)null);
             else blank = (Object)Activator.CreateInstance(systemTypeInstance);
             blank.name = path.Split('/').Last();
             return blank;

@@ -14,9 +14,6 @@ public static partial class Scenes
         camera.orthographicSize = 5f;
         camera.transform.localPosition = new Vector3(0, 0, -10);
 
-        // The sprite material AddShape loads (the art itself is missing).
-        Resources.assets["PS2DSpritesDefault"] = new Material(Shader.Find("Sprites/Default")) { name = "PS2DSpritesDefault" };
-
         var grid = Make<MeshFilter>("Grid", vector).gameObject;
         grid.AddComponent<MeshRenderer>();
 
