@@ -63,7 +63,7 @@ public sealed partial class RTTypeModel : TypeModel
                     }
             }
         }
-        return obj == null ? (Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentRawImage[]>)ProtoReader.NoteObject((object)new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentRawImage[]>(), source) : obj;
+        if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentRawImage[]>(), source); return obj;
     }
     
     private static void Write(List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentRawImage> obj, ProtoWriter dest)
@@ -106,7 +106,7 @@ public sealed partial class RTTypeModel : TypeModel
                     }
             }
         }
-        return obj == null ? (List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentRawImage>)ProtoReader.NoteObject((object)new List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentRawImage>(), source) : obj;
+        if (obj == null) ProtoReader.NoteObject(obj = new List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentRawImage>(), source); return obj;
     }
     
     private static void Write(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentRectMask2D[]> obj, ProtoWriter dest)
@@ -164,7 +164,7 @@ public sealed partial class RTTypeModel : TypeModel
                     }
             }
         }
-        return obj == null ? (Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentRectMask2D[]>)ProtoReader.NoteObject((object)new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentRectMask2D[]>(), source) : obj;
+        if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentRectMask2D[]>(), source); return obj;
     }
     
     private static void Write(List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentRectMask2D> obj, ProtoWriter dest)
@@ -207,7 +207,7 @@ public sealed partial class RTTypeModel : TypeModel
                     }
             }
         }
-        return obj == null ? (List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentRectMask2D>)ProtoReader.NoteObject((object)new List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentRectMask2D>(), source) : obj;
+        if (obj == null) ProtoReader.NoteObject(obj = new List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentRectMask2D>(), source); return obj;
     }
     
     private static void Write(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentRectTransform[]> obj, ProtoWriter dest)
@@ -265,7 +265,7 @@ public sealed partial class RTTypeModel : TypeModel
                     }
             }
         }
-        return obj == null ? (Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentRectTransform[]>)ProtoReader.NoteObject((object)new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentRectTransform[]>(), source) : obj;
+        if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentRectTransform[]>(), source); return obj;
     }
     
     private static void Write(List<Battlehub.RTSaveLoad.PersistentObjects.PersistentRectTransform> obj, ProtoWriter dest)
@@ -308,7 +308,7 @@ public sealed partial class RTTypeModel : TypeModel
                     }
             }
         }
-        return obj == null ? (List<Battlehub.RTSaveLoad.PersistentObjects.PersistentRectTransform>)ProtoReader.NoteObject((object)new List<Battlehub.RTSaveLoad.PersistentObjects.PersistentRectTransform>(), source) : obj;
+        if (obj == null) ProtoReader.NoteObject(obj = new List<Battlehub.RTSaveLoad.PersistentObjects.PersistentRectTransform>(), source); return obj;
     }
     
     private static void Write(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentReflectionProbe[]> obj, ProtoWriter dest)
@@ -366,7 +366,7 @@ public sealed partial class RTTypeModel : TypeModel
                     }
             }
         }
-        return obj == null ? (Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentReflectionProbe[]>)ProtoReader.NoteObject((object)new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentReflectionProbe[]>(), source) : obj;
+        if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentReflectionProbe[]>(), source); return obj;
     }
     
     private static void Write(List<Battlehub.RTSaveLoad.PersistentObjects.PersistentReflectionProbe> obj, ProtoWriter dest)

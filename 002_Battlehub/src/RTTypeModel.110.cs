@@ -57,7 +57,7 @@ public sealed partial class RTTypeModel : TypeModel {
 		}
 		long normalMap;
 		if((normalMap = value.normalMap) != 0) {
-			ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt64(normalMap, writer);
 		}
 		float smoothness;
@@ -76,7 +76,7 @@ public sealed partial class RTTypeModel : TypeModel {
 		}
 		long texture;
 		if((texture = value.texture) != 0) {
-			ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt64(texture, writer);
 		}
 		{

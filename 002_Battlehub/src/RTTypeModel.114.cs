@@ -1,3 +1,4 @@
+using ProtoBuf.Meta;
 /*
  * Converts arrays and lists of saved toggles, toggle groups, trail renderers and trees to and from
  * protobuf-net binary, using one layout for both shapes: each element becomes a repeated field 1

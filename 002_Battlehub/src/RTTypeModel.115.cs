@@ -29,7 +29,7 @@ public sealed partial class RTTypeModel : TypeModel
         long prefab = obj.prefab;
         if(prefab != default(long))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt64(prefab, dest);
         }
     }

@@ -16,7 +16,7 @@ public sealed partial class RTTypeModel : TypeModel
 			default:
 				if (instance == null)
 				{
-					instance = (List<NetworkViewIDSurrogate>)ProtoReader.NoteObject(new List<NetworkViewIDSurrogate>(), reader);
+					ProtoReader.NoteObject(instance = new List<NetworkViewIDSurrogate>(), reader);
 				}
 				reader.SkipField();
 				break;
@@ -24,7 +24,7 @@ public sealed partial class RTTypeModel : TypeModel
 			{
 				if (instance == null)
 				{
-					instance = (List<NetworkViewIDSurrogate>)ProtoReader.NoteObject(new List<NetworkViewIDSurrogate>(), reader);
+					ProtoReader.NoteObject(instance = new List<NetworkViewIDSurrogate>(), reader);
 				}
 				if (instance == null)
 				{
@@ -35,7 +35,7 @@ public sealed partial class RTTypeModel : TypeModel
 				{
 					List<NetworkViewIDSurrogate> list = instance;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					NetworkViewIDSurrogate value = Read(null, reader);
+					NetworkViewIDSurrogate value = Read((NetworkViewIDSurrogate)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					list.Add(value);
 				}
@@ -46,7 +46,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		if (instance == null)
 		{
-			instance = (List<NetworkViewIDSurrogate>)ProtoReader.NoteObject(new List<NetworkViewIDSurrogate>(), reader);
+			ProtoReader.NoteObject(instance = new List<NetworkViewIDSurrogate>(), reader);
 		}
 		return instance;
 	}
@@ -66,13 +66,13 @@ public sealed partial class RTTypeModel : TypeModel
 		{
 			if (instance == null)
 			{
-				instance = (NetworkPlayerSurrogate)ProtoReader.NoteObject(new NetworkPlayerSurrogate(), reader);
+				ProtoReader.NoteObject(instance = new NetworkPlayerSurrogate(), reader);
 			}
 			reader.SkipField();
 		}
 		if (instance == null)
 		{
-			instance = (NetworkPlayerSurrogate)ProtoReader.NoteObject(new NetworkPlayerSurrogate(), reader);
+			ProtoReader.NoteObject(instance = new NetworkPlayerSurrogate(), reader);
 		}
 		return instance;
 	}
@@ -111,7 +111,7 @@ public sealed partial class RTTypeModel : TypeModel
 			default:
 				if (instance == null)
 				{
-					instance = (PrimitiveContract<NetworkPlayerSurrogate[]>)ProtoReader.NoteObject(new PrimitiveContract<NetworkPlayerSurrogate[]>(), reader);
+					ProtoReader.NoteObject(instance = new PrimitiveContract<NetworkPlayerSurrogate[]>(), reader);
 				}
 				reader.SkipField();
 				break;
@@ -119,7 +119,7 @@ public sealed partial class RTTypeModel : TypeModel
 			{
 				if (instance == null)
 				{
-					instance = (PrimitiveContract<NetworkPlayerSurrogate[]>)ProtoReader.NoteObject(new PrimitiveContract<NetworkPlayerSurrogate[]>(), reader);
+					ProtoReader.NoteObject(instance = new PrimitiveContract<NetworkPlayerSurrogate[]>(), reader);
 				}
 				NetworkPlayerSurrogate[] value = instance.Value;
 				List<NetworkPlayerSurrogate> items = new List<NetworkPlayerSurrogate>();
@@ -128,7 +128,7 @@ public sealed partial class RTTypeModel : TypeModel
 				{
 					List<NetworkPlayerSurrogate> list = items;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					NetworkPlayerSurrogate item = Read(null, reader);
+					NetworkPlayerSurrogate item = Read((NetworkPlayerSurrogate)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					list.Add(item);
 				}
@@ -150,7 +150,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		if (instance == null)
 		{
-			instance = (PrimitiveContract<NetworkPlayerSurrogate[]>)ProtoReader.NoteObject(new PrimitiveContract<NetworkPlayerSurrogate[]>(), reader);
+			ProtoReader.NoteObject(instance = new PrimitiveContract<NetworkPlayerSurrogate[]>(), reader);
 		}
 		return instance;
 	}
@@ -180,7 +180,7 @@ public sealed partial class RTTypeModel : TypeModel
 			default:
 				if (instance == null)
 				{
-					instance = (List<NetworkPlayerSurrogate>)ProtoReader.NoteObject(new List<NetworkPlayerSurrogate>(), reader);
+					ProtoReader.NoteObject(instance = new List<NetworkPlayerSurrogate>(), reader);
 				}
 				reader.SkipField();
 				break;
@@ -188,7 +188,7 @@ public sealed partial class RTTypeModel : TypeModel
 			{
 				if (instance == null)
 				{
-					instance = (List<NetworkPlayerSurrogate>)ProtoReader.NoteObject(new List<NetworkPlayerSurrogate>(), reader);
+					ProtoReader.NoteObject(instance = new List<NetworkPlayerSurrogate>(), reader);
 				}
 				if (instance == null)
 				{
@@ -199,7 +199,7 @@ public sealed partial class RTTypeModel : TypeModel
 				{
 					List<NetworkPlayerSurrogate> list = instance;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					NetworkPlayerSurrogate value = Read(null, reader);
+					NetworkPlayerSurrogate value = Read((NetworkPlayerSurrogate)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					list.Add(value);
 				}
@@ -210,7 +210,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		if (instance == null)
 		{
-			instance = (List<NetworkPlayerSurrogate>)ProtoReader.NoteObject(new List<NetworkPlayerSurrogate>(), reader);
+			ProtoReader.NoteObject(instance = new List<NetworkPlayerSurrogate>(), reader);
 		}
 		return instance;
 	}
@@ -246,14 +246,14 @@ public sealed partial class RTTypeModel : TypeModel
 			default:
 				if (instance == null)
 				{
-					instance = (Vector2Surrogate)ProtoReader.NoteObject(new Vector2Surrogate(), reader);
+					ProtoReader.NoteObject(instance = new Vector2Surrogate(), reader);
 				}
 				reader.SkipField();
 				break;
 			case 1:
 				if (instance == null)
 				{
-					instance = (Vector2Surrogate)ProtoReader.NoteObject(new Vector2Surrogate(), reader);
+					ProtoReader.NoteObject(instance = new Vector2Surrogate(), reader);
 				}
 				number = reader.ReadSingle();
 				instance.x = number;
@@ -261,7 +261,7 @@ public sealed partial class RTTypeModel : TypeModel
 			case 2:
 				if (instance == null)
 				{
-					instance = (Vector2Surrogate)ProtoReader.NoteObject(new Vector2Surrogate(), reader);
+					ProtoReader.NoteObject(instance = new Vector2Surrogate(), reader);
 				}
 				number = reader.ReadSingle();
 				instance.y = number;
@@ -270,7 +270,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		if (instance == null)
 		{
-			instance = (Vector2Surrogate)ProtoReader.NoteObject(new Vector2Surrogate(), reader);
+			ProtoReader.NoteObject(instance = new Vector2Surrogate(), reader);
 		}
 		return instance;
 	}
@@ -309,7 +309,7 @@ public sealed partial class RTTypeModel : TypeModel
 			default:
 				if (instance == null)
 				{
-					instance = (PrimitiveContract<Vector2Surrogate[]>)ProtoReader.NoteObject(new PrimitiveContract<Vector2Surrogate[]>(), reader);
+					ProtoReader.NoteObject(instance = new PrimitiveContract<Vector2Surrogate[]>(), reader);
 				}
 				reader.SkipField();
 				break;
@@ -317,7 +317,7 @@ public sealed partial class RTTypeModel : TypeModel
 			{
 				if (instance == null)
 				{
-					instance = (PrimitiveContract<Vector2Surrogate[]>)ProtoReader.NoteObject(new PrimitiveContract<Vector2Surrogate[]>(), reader);
+					ProtoReader.NoteObject(instance = new PrimitiveContract<Vector2Surrogate[]>(), reader);
 				}
 				Vector2Surrogate[] value = instance.Value;
 				List<Vector2Surrogate> items = new List<Vector2Surrogate>();
@@ -326,7 +326,7 @@ public sealed partial class RTTypeModel : TypeModel
 				{
 					List<Vector2Surrogate> list = items;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					Vector2Surrogate item = Read(null, reader);
+					Vector2Surrogate item = Read((Vector2Surrogate)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					list.Add(item);
 				}
@@ -348,7 +348,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		if (instance == null)
 		{
-			instance = (PrimitiveContract<Vector2Surrogate[]>)ProtoReader.NoteObject(new PrimitiveContract<Vector2Surrogate[]>(), reader);
+			ProtoReader.NoteObject(instance = new PrimitiveContract<Vector2Surrogate[]>(), reader);
 		}
 		return instance;
 	}
@@ -378,7 +378,7 @@ public sealed partial class RTTypeModel : TypeModel
 			default:
 				if (instance == null)
 				{
-					instance = (List<Vector2Surrogate>)ProtoReader.NoteObject(new List<Vector2Surrogate>(), reader);
+					ProtoReader.NoteObject(instance = new List<Vector2Surrogate>(), reader);
 				}
 				reader.SkipField();
 				break;
@@ -386,7 +386,7 @@ public sealed partial class RTTypeModel : TypeModel
 			{
 				if (instance == null)
 				{
-					instance = (List<Vector2Surrogate>)ProtoReader.NoteObject(new List<Vector2Surrogate>(), reader);
+					ProtoReader.NoteObject(instance = new List<Vector2Surrogate>(), reader);
 				}
 				if (instance == null)
 				{
@@ -397,7 +397,7 @@ public sealed partial class RTTypeModel : TypeModel
 				{
 					List<Vector2Surrogate> list = instance;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					Vector2Surrogate value = Read(null, reader);
+					Vector2Surrogate value = Read((Vector2Surrogate)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					list.Add(value);
 				}
@@ -408,7 +408,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		if (instance == null)
 		{
-			instance = (List<Vector2Surrogate>)ProtoReader.NoteObject(new List<Vector2Surrogate>(), reader);
+			ProtoReader.NoteObject(instance = new List<Vector2Surrogate>(), reader);
 		}
 		return instance;
 	}
@@ -428,13 +428,13 @@ public sealed partial class RTTypeModel : TypeModel
 		{
 			if (instance == null)
 			{
-				instance = (RenderBufferSurrogate)ProtoReader.NoteObject(new RenderBufferSurrogate(), reader);
+				ProtoReader.NoteObject(instance = new RenderBufferSurrogate(), reader);
 			}
 			reader.SkipField();
 		}
 		if (instance == null)
 		{
-			instance = (RenderBufferSurrogate)ProtoReader.NoteObject(new RenderBufferSurrogate(), reader);
+			ProtoReader.NoteObject(instance = new RenderBufferSurrogate(), reader);
 		}
 		return instance;
 	}
@@ -473,7 +473,7 @@ public sealed partial class RTTypeModel : TypeModel
 			default:
 				if (instance == null)
 				{
-					instance = (PrimitiveContract<RenderBufferSurrogate[]>)ProtoReader.NoteObject(new PrimitiveContract<RenderBufferSurrogate[]>(), reader);
+					ProtoReader.NoteObject(instance = new PrimitiveContract<RenderBufferSurrogate[]>(), reader);
 				}
 				reader.SkipField();
 				break;
@@ -481,7 +481,7 @@ public sealed partial class RTTypeModel : TypeModel
 			{
 				if (instance == null)
 				{
-					instance = (PrimitiveContract<RenderBufferSurrogate[]>)ProtoReader.NoteObject(new PrimitiveContract<RenderBufferSurrogate[]>(), reader);
+					ProtoReader.NoteObject(instance = new PrimitiveContract<RenderBufferSurrogate[]>(), reader);
 				}
 				RenderBufferSurrogate[] value = instance.Value;
 				List<RenderBufferSurrogate> items = new List<RenderBufferSurrogate>();
@@ -490,7 +490,7 @@ public sealed partial class RTTypeModel : TypeModel
 				{
 					List<RenderBufferSurrogate> list = items;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					RenderBufferSurrogate item = Read(null, reader);
+					RenderBufferSurrogate item = Read((RenderBufferSurrogate)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					list.Add(item);
 				}
@@ -512,7 +512,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		if (instance == null)
 		{
-			instance = (PrimitiveContract<RenderBufferSurrogate[]>)ProtoReader.NoteObject(new PrimitiveContract<RenderBufferSurrogate[]>(), reader);
+			ProtoReader.NoteObject(instance = new PrimitiveContract<RenderBufferSurrogate[]>(), reader);
 		}
 		return instance;
 	}

@@ -1,4 +1,4 @@
-public sealed class RTTypeModel : global::ProtoBuf.Meta.TypeModel {
+public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel {
 	private static global::System.Collections.Generic.List<global::Battlehub.RTSaveLoad.UnityEngineNS.RenderBufferSurrogate> Read(global::System.Collections.Generic.List<global::Battlehub.RTSaveLoad.UnityEngineNS.RenderBufferSurrogate> obj, global::ProtoBuf.ProtoReader source) {
 		int fieldNumber;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {

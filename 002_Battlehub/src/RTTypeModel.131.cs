@@ -541,7 +541,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
         // already holds.
         if (boolArgument)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(boolArgument, dest);
         }
         float floatArgument = instance.m_FloatArgument;
@@ -557,14 +557,14 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
         // it takes 10 bytes on the wire.
         if (intArgument != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(intArgument, dest);
         }
         long objectArgument = instance.m_ObjectArgument;
         // The long is also a Varint field; zero is left out like the other numeric defaults.
         if (objectArgument != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(objectArgument, dest);
         }
         // Only null strings are left out. An empty string is still written as a zero-length field

@@ -22,7 +22,7 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel {
         }
         uint bodyType = obj.bodyType;
         if (bodyType != (uint)0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(bodyType, writer);
         }
         global::UnityEngine.Vector2 centerOfMass = obj.centerOfMass;
@@ -32,12 +32,12 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         uint collisionDetectionMode = obj.collisionDetectionMode;
         if (collisionDetectionMode != (uint)0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(collisionDetectionMode, writer);
         }
         uint constraints = obj.constraints;
         if (constraints != (uint)0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(constraints, writer);
         }
         float drag = obj.drag;
@@ -47,7 +47,7 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel {
         }
         bool freezeRotation = obj.freezeRotation;
         if (freezeRotation) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(freezeRotation, writer);
         }
         float gravityScale = obj.gravityScale;
@@ -62,12 +62,12 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel {
         }
         uint interpolation = obj.interpolation;
         if (interpolation != (uint)0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(interpolation, writer);
         }
         bool isKinematic = obj.isKinematic;
         if (isKinematic) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(isKinematic, writer);
         }
         float mass = obj.mass;
@@ -87,27 +87,27 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel {
         }
         long sharedMaterial = obj.sharedMaterial;
         if (sharedMaterial != 0L) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(sharedMaterial, writer);
         }
         bool simulated = obj.simulated;
         if (simulated) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(simulated, writer);
         }
         uint sleepMode = obj.sleepMode;
         if (sleepMode != (uint)0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(sleepMode, writer);
         }
         bool useAutoMass = obj.useAutoMass;
         if (useAutoMass) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(useAutoMass, writer);
         }
         bool useFullKinematicContacts = obj.useFullKinematicContacts;
         if (useFullKinematicContacts) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(useFullKinematicContacts, writer);
         }
         global::UnityEngine.Vector2 velocity = obj.velocity;
@@ -393,17 +393,17 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel {
         }
         bool enabled = obj.enabled;
         if (enabled) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(enabled, writer);
         }
         bool isTrigger = obj.isTrigger;
         if (isTrigger) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(isTrigger, writer);
         }
         long sharedMaterial = obj.sharedMaterial;
         if (sharedMaterial != 0L) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(sharedMaterial, writer);
         }
     }

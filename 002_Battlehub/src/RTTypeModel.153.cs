@@ -8,7 +8,6 @@ using UnityEngine.UI;
 
 public sealed partial class RTTypeModel : TypeModel
 {
-	private static readonly Dictionary<System.Type,int> knownTypes;
 	
 	private static void Write(Slider.Direction value, ProtoWriter dest)
 	{

@@ -7,7 +7,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
     /// comes from the chosen Write overload. Because it overrides the TypeModel member, a call made
     /// through a TypeModel reference on an RTTypeModel instance lands here by virtual dispatch.
     /// </summary>
-    protected internal override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest) {
+    protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest) {
         // There is no default branch. A key that matches no case, such as -1 or 1031, falls out of
         // the switch, and the method returns without touching dest and without throwing, so the
         // object is silently left unwritten. Case labels must be distinct constants, so giving a

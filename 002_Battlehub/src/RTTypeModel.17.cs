@@ -22,9 +22,9 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
 									{
 										if(num != 7)
 										{
-											if(num != 8)
+											if(num != 9)
 											{
-												if(num != 9)
+												if(num != 8)
 												{
 													if(num != 10)
 													{

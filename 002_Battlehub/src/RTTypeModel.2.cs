@@ -19,12 +19,12 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel {
 			}
 			global::System.UInt32 x0 = a.postWrapMode;
 			if(!(x0 == default(global::System.UInt32))) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(x0, b);
 			}
 			global::System.UInt32 x1 = a.preWrapMode;
 			if(!(x1 == default(global::System.UInt32))) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(x1, b);
 			}
 		}
@@ -452,12 +452,12 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel {
 		{
 			var x = (global::System.Boolean)(a.ActiveSelf);
 			if(x) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteBoolean(x, b);
 			}
 			var x0 = (global::System.Int64)(a.InstanceId);
 			if(!(x0 == default(global::System.Int64))) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteInt64(x0, b);
 			}
 		}

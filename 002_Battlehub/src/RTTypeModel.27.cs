@@ -12,13 +12,13 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
         global::System.Boolean val1 = obj.castShadows;
         if (val1 == true)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(val1, writer);
         }
         global::System.Boolean val2 = obj.collectDetailPatches;
         if (val2 == true)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(val2, writer);
         }
         global::System.Single val3 = obj.detailObjectDensity;
@@ -36,25 +36,25 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
         global::System.Boolean val5 = obj.drawHeightmap;
         if (val5 == true)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(val5, writer);
         }
         global::System.Boolean val6 = obj.drawTreesAndFoliage;
         if (val6 == true)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(val6, writer);
         }
         global::System.UInt32 val7 = obj.editorRenderFlags;
         if (val7 != ((uint)(default(uint))))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val7, writer);
         }
         global::System.Int32 val8 = obj.heightmapMaximumLOD;
         if (val8 != ((int)(default(int))))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val8, writer);
         }
         global::System.Single val9 = obj.heightmapPixelError;
@@ -77,7 +77,7 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
         global::System.Int32 val12 = obj.lightmapIndex;
         if (val12 != ((int)(default(int))))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val12, writer);
         }
         global::UnityEngine.Vector4 val13 = obj.lightmapScaleOffset;
@@ -88,19 +88,19 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
         global::System.Int64 val14 = obj.materialTemplate;
         if (val14 != ((long)(default(long))))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val14, writer);
         }
         global::System.UInt32 val15 = obj.materialType;
         if (val15 != ((uint)(default(uint))))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val15, writer);
         }
         global::System.Int32 val16 = obj.realtimeLightmapIndex;
         if (val16 != ((int)(default(int))))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val16, writer);
         }
         global::UnityEngine.Vector4 val17 = obj.realtimeLightmapScaleOffset;
@@ -111,13 +111,13 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
         global::System.UInt32 val18 = obj.reflectionProbeUsage;
         if (val18 != ((uint)(default(uint))))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val18, writer);
         }
         global::System.Int64 val19 = obj.terrainData;
         if (val19 != ((long)(default(long))))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val19, writer);
         }
         global::System.Single val20 = obj.treeBillboardDistance;
@@ -147,7 +147,7 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
         global::System.Int32 val24 = obj.treeMaximumFullLODCount;
         if (val24 != ((int)(default(int))))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val24, writer);
         }
     }
@@ -283,19 +283,19 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
         global::System.Boolean val0 = obj.animatePhysics;
         if (val0 == true)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(val0, writer);
         }
         global::System.Int64 val1 = obj.clip;
         if (val1 != ((long)(default(long))))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val1, writer);
         }
         global::System.UInt32 val2 = obj.cullingType;
         if (val2 != ((uint)(default(uint))))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val2, writer);
         }
         global::UnityEngine.Bounds val3 = obj.localBounds;
@@ -306,13 +306,13 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
         global::System.Boolean val4 = obj.playAutomatically;
         if (val4 == true)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(val4, writer);
         }
         global::System.UInt32 val5 = obj.wrapMode;
         if (val5 != ((uint)(default(uint))))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val5, writer);
         }
     }
@@ -364,19 +364,19 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
         global::System.Boolean val0 = obj.applyRootMotion;
         if (val0 == true)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(val0, writer);
         }
         global::System.Int64 val1 = obj.avatar;
         if (val1 != ((long)(default(long))))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val1, writer);
         }
         global::System.UInt32 val2 = obj.cullingMode;
         if (val2 != ((uint)(default(uint))))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val2, writer);
         }
         global::System.Single val3 = obj.feetPivotActive;
@@ -388,25 +388,25 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
         global::System.Boolean val4 = obj.fireEvents;
         if (val4 == true)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(val4, writer);
         }
         global::System.Boolean val5 = obj.layersAffectMassCenter;
         if (val5 == true)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(val5, writer);
         }
         global::System.Boolean val6 = obj.linearVelocityBlending;
         if (val6 == true)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(val6, writer);
         }
         global::System.Boolean val7 = obj.logWarnings;
         if (val7 == true)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(val7, writer);
         }
         global::System.Single val8 = obj.recorderStartTime;
@@ -434,7 +434,7 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
         global::System.Int64 val12 = obj.runtimeAnimatorController;
         if (val12 != ((long)(default(long))))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val12, writer);
         }
         global::System.Single val13 = obj.speed;
@@ -446,13 +446,13 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
         global::System.Boolean val14 = obj.stabilizeFeet;
         if (val14 == true)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(val14, writer);
         }
         global::System.UInt32 val15 = obj.updateMode;
         if (val15 != ((uint)(default(uint))))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val15, writer);
         }
     }

@@ -11,28 +11,28 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel {
     propVal = instance.bypassEffects;
     if (propVal != default(bool))
     {
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteBoolean(propVal, dest);
     }
     bool propVal0;
     propVal0 = instance.bypassListenerEffects;
     if (propVal0 != default(bool))
     {
-      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteBoolean(propVal0, dest);
     }
     bool propVal1;
     propVal1 = instance.bypassReverbZones;
     if (propVal1 != default(bool))
     {
-      pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteBoolean(propVal1, dest);
     }
     long propVal2;
     propVal2 = instance.clip;
     if (propVal2 != default(long))
     {
-      pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteInt64(propVal2, dest);
     }
     float propVal3;
@@ -46,21 +46,21 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel {
     propVal4 = instance.ignoreListenerPause;
     if (propVal4 != default(bool))
     {
-      pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteBoolean(propVal4, dest);
     }
     bool propVal5;
     propVal5 = instance.ignoreListenerVolume;
     if (propVal5 != default(bool))
     {
-      pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteBoolean(propVal5, dest);
     }
     bool propVal6;
     propVal6 = instance.loop;
     if (propVal6 != default(bool))
     {
-      pb::ProtoWriter.WriteFieldHeader(8, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(8, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteBoolean(propVal6, dest);
     }
     float propVal7;
@@ -81,14 +81,14 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel {
     propVal9 = instance.mute;
     if (propVal9 != default(bool))
     {
-      pb::ProtoWriter.WriteFieldHeader(11, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(11, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteBoolean(propVal9, dest);
     }
     long propVal10;
     propVal10 = instance.outputAudioMixerGroup;
     if (propVal10 != default(long))
     {
-      pb::ProtoWriter.WriteFieldHeader(12, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(12, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteInt64(propVal10, dest);
     }
     float propVal11;
@@ -109,14 +109,14 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel {
     propVal13 = instance.playOnAwake;
     if (propVal13 != default(bool))
     {
-      pb::ProtoWriter.WriteFieldHeader(15, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(15, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteBoolean(propVal13, dest);
     }
     int propVal14;
     propVal14 = instance.priority;
     if (propVal14 != default(int))
     {
-      pb::ProtoWriter.WriteFieldHeader(16, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(16, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteInt32(propVal14, dest);
     }
     float propVal15;
@@ -130,7 +130,7 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel {
     propVal16 = instance.rolloffMode;
     if (propVal16 != default(uint))
     {
-      pb::ProtoWriter.WriteFieldHeader(18, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(18, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteUInt32(propVal16, dest);
     }
     float propVal17;
@@ -144,14 +144,14 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel {
     propVal18 = instance.spatialize;
     if (propVal18 != default(bool))
     {
-      pb::ProtoWriter.WriteFieldHeader(20, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(20, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteBoolean(propVal18, dest);
     }
     bool propVal19;
     propVal19 = instance.spatializePostEffects;
     if (propVal19 != default(bool))
     {
-      pb::ProtoWriter.WriteFieldHeader(21, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(21, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteBoolean(propVal19, dest);
     }
     float propVal20;
@@ -172,14 +172,14 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel {
     propVal22 = instance.timeSamples;
     if (propVal22 != default(int))
     {
-      pb::ProtoWriter.WriteFieldHeader(24, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(24, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteInt32(propVal22, dest);
     }
     uint propVal23;
     propVal23 = instance.velocityUpdateMode;
     if (propVal23 != default(uint))
     {
-      pb::ProtoWriter.WriteFieldHeader(25, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(25, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteUInt32(propVal23, dest);
     }
     float propVal24;
@@ -457,28 +457,28 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel {
     propVal = instance.activated;
     if (propVal != default(bool))
     {
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteBoolean(propVal, dest);
     }
     int propVal0;
     propVal0 = instance.area;
     if (propVal0 != default(int))
     {
-      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteInt32(propVal0, dest);
     }
     bool propVal1;
     propVal1 = instance.autoUpdatePositions;
     if (propVal1 != default(bool))
     {
-      pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteBoolean(propVal1, dest);
     }
     bool propVal2;
     propVal2 = instance.biDirectional;
     if (propVal2 != default(bool))
     {
-      pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteBoolean(propVal2, dest);
     }
     float propVal3;
@@ -492,14 +492,14 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel {
     propVal4 = instance.endTransform;
     if (propVal4 != default(long))
     {
-      pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteInt64(propVal4, dest);
     }
     long propVal5;
     propVal5 = instance.startTransform;
     if (propVal5 != default(long))
     {
-      pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteInt64(propVal5, dest);
     }
   }
@@ -599,14 +599,14 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel {
     propVal = instance.carveOnlyStationary;
     if (propVal != default(bool))
     {
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteBoolean(propVal, dest);
     }
     bool propVal0;
     propVal0 = instance.carving;
     if (propVal0 != default(bool))
     {
-      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteBoolean(propVal0, dest);
     }
     float propVal1;
@@ -647,7 +647,7 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel {
     propVal6 = instance.shape;
     if (propVal6 != default(uint))
     {
-      pb::ProtoWriter.WriteFieldHeader(8, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(8, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteUInt32(propVal6, dest);
     }
     UnityEngine.Vector3 propVal7;

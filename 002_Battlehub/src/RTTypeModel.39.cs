@@ -426,7 +426,7 @@ public sealed partial class RTTypeModel : TypeModel
 		bool useGraphicAlpha = instance.useGraphicAlpha;
 		if (useGraphicAlpha)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(useGraphicAlpha, writer);
 		}
 	}

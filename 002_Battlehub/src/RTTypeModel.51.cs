@@ -82,7 +82,7 @@ public sealed partial class RTTypeModel : TypeModel
       {
         foreach(var val in x)
         {
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
           ProtoWriter.WriteInt64(val, dest);
         }
       }
@@ -91,7 +91,7 @@ public sealed partial class RTTypeModel : TypeModel
       var x = obj.enabled;
       if (x)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(x, dest);
       }
     }
@@ -100,7 +100,7 @@ public sealed partial class RTTypeModel : TypeModel
       if (x != UnityEngine.ParticleSystemOverlapAction.Ignore)
       {
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
           var y = x;
           if(y == UnityEngine.ParticleSystemOverlapAction.Ignore) { global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); }
           else if(y == UnityEngine.ParticleSystemOverlapAction.Kill) { global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); }
@@ -114,7 +114,7 @@ public sealed partial class RTTypeModel : TypeModel
       if (x != UnityEngine.ParticleSystemOverlapAction.Ignore)
       {
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
           var y = x;
           if(y == UnityEngine.ParticleSystemOverlapAction.Ignore) { global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); }
           else if(y == UnityEngine.ParticleSystemOverlapAction.Kill) { global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); }
@@ -128,7 +128,7 @@ public sealed partial class RTTypeModel : TypeModel
       if (x != UnityEngine.ParticleSystemOverlapAction.Ignore)
       {
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
           var y = x;
           if(y == UnityEngine.ParticleSystemOverlapAction.Ignore) { global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); }
           else if(y == UnityEngine.ParticleSystemOverlapAction.Kill) { global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); }
@@ -142,7 +142,7 @@ public sealed partial class RTTypeModel : TypeModel
       if (x != UnityEngine.ParticleSystemOverlapAction.Ignore)
       {
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
           var y = x;
           if(y == UnityEngine.ParticleSystemOverlapAction.Ignore) { global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); }
           else if(y == UnityEngine.ParticleSystemOverlapAction.Kill) { global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); }
@@ -188,7 +188,7 @@ public sealed partial class RTTypeModel : TypeModel
         else
         {
           ProtoBuf.SubItemToken oToken = ProtoReader.StartSubItem(source);
-          while (ProtoReader.HasSubValue(WireType.Varint, source))
+          while (ProtoReader.HasSubValue(WireType.Variant, source))
           {
         o.Add(source.ReadInt64());
           }
@@ -379,7 +379,7 @@ public sealed partial class RTTypeModel : TypeModel
       var x = obj.enabled;
       if (x)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(x, dest);
       }
     }

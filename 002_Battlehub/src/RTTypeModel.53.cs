@@ -4,9 +4,6 @@ using ProtoBuf.Meta;
 using UnityEngine;
 
 
-using RTSL;
-using RTSL.PersistentObjects;
-using RTSL.Utils;
 
 using Battlehub;
 using Battlehub.RTHandles;
@@ -45,7 +42,7 @@ public sealed partial class RTTypeModel : TypeModel
             UInt32 tmp = instance.alignment;
             if(tmp != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(tmp, dest);
             }
         }
@@ -63,7 +60,7 @@ public sealed partial class RTTypeModel : TypeModel
             UInt32 tmp = instance.clipping;
             if(tmp != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(tmp, dest);
             }
         }
@@ -102,7 +99,7 @@ public sealed partial class RTTypeModel : TypeModel
             Int64 tmp = instance.font;
             if(tmp != 0)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmp, dest);
             }
         }
@@ -110,7 +107,7 @@ public sealed partial class RTTypeModel : TypeModel
             Int32 tmp = instance.fontSize;
             if(tmp != 0)
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp, dest);
             }
         }
@@ -118,7 +115,7 @@ public sealed partial class RTTypeModel : TypeModel
             UInt32 tmp = instance.fontStyle;
             if(tmp != 0)
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(tmp, dest);
             }
         }
@@ -134,7 +131,7 @@ public sealed partial class RTTypeModel : TypeModel
             UInt32 tmp = instance.imagePosition;
             if(tmp != 0)
             {
-                ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(tmp, dest);
             }
         }
@@ -220,7 +217,7 @@ public sealed partial class RTTypeModel : TypeModel
             Boolean tmp = instance.richText;
             if(tmp != false)
             {
-                ProtoWriter.WriteFieldHeader(23, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(tmp, dest);
             }
         }
@@ -228,7 +225,7 @@ public sealed partial class RTTypeModel : TypeModel
             Boolean tmp = instance.stretchHeight;
             if(tmp != false)
             {
-                ProtoWriter.WriteFieldHeader(24, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(tmp, dest);
             }
         }
@@ -236,7 +233,7 @@ public sealed partial class RTTypeModel : TypeModel
             Boolean tmp = instance.stretchWidth;
             if(tmp != false)
             {
-                ProtoWriter.WriteFieldHeader(25, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(tmp, dest);
             }
         }
@@ -244,7 +241,7 @@ public sealed partial class RTTypeModel : TypeModel
             Boolean tmp = instance.wordWrap;
             if(tmp != false)
             {
-                ProtoWriter.WriteFieldHeader(26, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(tmp, dest);
             }
         }
@@ -532,7 +529,7 @@ public sealed partial class RTTypeModel : TypeModel
             Boolean tmp = instance.enabled;
             if(tmp != false)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(tmp, dest);
             }
         }
@@ -540,7 +537,7 @@ public sealed partial class RTTypeModel : TypeModel
             UInt32 tmp = instance.space;
             if(tmp != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(tmp, dest);
             }
         }

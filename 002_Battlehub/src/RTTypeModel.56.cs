@@ -83,7 +83,7 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
             var value = obj.alignToDirection;
             if (value != default(bool))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
             }
         }
@@ -107,7 +107,7 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
             var value = obj.arcMode;
             if (value != default(uint))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
             }
         }
@@ -146,7 +146,7 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
             var value = obj.enabled;
             if (value != default(bool))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
             }
         }
@@ -162,7 +162,7 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
             var value = obj.mesh;
             if (value != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
@@ -170,7 +170,7 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
             var value = obj.meshMaterialIndex;
             if (value != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
         }
@@ -178,7 +178,7 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
             var value = obj.meshRenderer;
             if (value != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
@@ -194,7 +194,7 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
             var value = obj.meshShapeType;
             if (value != default(uint))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
             }
         }
@@ -218,7 +218,7 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
             var value = obj.radiusMode;
             if (value != default(uint))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
             }
         }
@@ -265,7 +265,7 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
             var value = obj.shapeType;
             if (value != default(uint))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
             }
         }
@@ -273,7 +273,7 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
             var value = obj.skinnedMeshRenderer;
             if (value != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
@@ -289,7 +289,7 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
             var value = obj.useMeshColors;
             if (value != default(bool))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
             }
         }
@@ -297,7 +297,7 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
             var value = obj.useMeshMaterialIndex;
             if (value != default(bool))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
             }
         }

@@ -127,7 +127,7 @@ public sealed partial class RTTypeModel : TypeModel
             bool val = obj.enabled;
             if (val)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(val, dest);
             }
         }
@@ -135,7 +135,7 @@ public sealed partial class RTTypeModel : TypeModel
             bool val = obj.randomized;
             if (val)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(val, dest);
             }
         }
@@ -144,7 +144,7 @@ public sealed partial class RTTypeModel : TypeModel
             // An unsigned varint, so a small value such as 1 takes a single byte after the header.
             if (val != (uint)0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(val, dest);
             }
         }
@@ -309,7 +309,7 @@ public sealed partial class RTTypeModel : TypeModel
             bool val = obj.enabled;
             if (val)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(val, dest);
             }
         }
@@ -388,7 +388,7 @@ public sealed partial class RTTypeModel : TypeModel
             bool val = obj.applyShapeToPosition;
             if (val)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(val, dest);
             }
         }
@@ -412,7 +412,7 @@ public sealed partial class RTTypeModel : TypeModel
             uint val = obj.randomSeed;
             if (val != (uint)0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(val, dest);
             }
         }
@@ -655,7 +655,7 @@ public sealed partial class RTTypeModel : TypeModel
             bool val = obj.enabled;
             if (val)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(val, dest);
             }
         }

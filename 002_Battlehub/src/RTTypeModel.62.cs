@@ -46,7 +46,7 @@ public sealed partial class RTTypeModel : TypeModel
 		// already holds.
 		if (enabled)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ProtoWriter.WriteBoolean(enabled, b);
 		}
 	}
@@ -125,7 +125,7 @@ public sealed partial class RTTypeModel : TypeModel
 		bool enabled = a.enabled;
 		if (enabled)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ProtoWriter.WriteBoolean(enabled, b);
 		}
 		Vector2 range = a.range;
@@ -212,19 +212,19 @@ public sealed partial class RTTypeModel : TypeModel
 		int cycleCount = a.cycleCount;
 		if (cycleCount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(cycleCount, b);
 		}
 		short maxCount = a.maxCount;
 		if (maxCount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ProtoWriter.WriteInt16(maxCount, b);
 		}
 		short minCount = a.minCount;
 		if (minCount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 			ProtoWriter.WriteInt16(minCount, b);
 		}
 		float repeatInterval = a.repeatInterval;

@@ -5,7 +5,7 @@
 
 
 
-public sealed class RTTypeModel : global::ProtoBuf.Meta.TypeModel {
+public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel {
     private static global::Battlehub.RTSaveLoad.PrimitiveContract<ulong[]> Read(global::Battlehub.RTSaveLoad.PrimitiveContract<ulong[]> obj, global::ProtoBuf.ProtoReader reader) {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0) switch (num) {

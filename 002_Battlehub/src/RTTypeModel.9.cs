@@ -96,7 +96,7 @@ public sealed partial class RTTypeModel : TypeModel
                         if (source.WireType == WireType.String)
                         {
                             SubItemToken token = ProtoReader.StartSubItem(source);
-                            while (ProtoReader.HasSubValue(WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
                                 int raw = source.ReadInt32();
                                 switch (raw)
@@ -264,13 +264,13 @@ public sealed partial class RTTypeModel : TypeModel
         int object01355_animationUpdateRate = object01355.animationUpdateRate;
         if (object01355_animationUpdateRate != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(object01355_animationUpdateRate, dest);
         }
         UnityEngine.ProceduralCacheSize object01355_cacheSize = object01355.cacheSize;
         if (object01355_cacheSize != UnityEngine.ProceduralCacheSize.Tiny)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             switch (object01355_cacheSize)
             {
                 default: ProtoWriter.ThrowEnumException(dest, object01355_cacheSize); break;
@@ -284,13 +284,13 @@ public sealed partial class RTTypeModel : TypeModel
         bool object01355_isLoadTimeGenerated = object01355.isLoadTimeGenerated;
         if (object01355_isLoadTimeGenerated)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(object01355_isLoadTimeGenerated, dest);
         }
         bool object01355_isReadable = object01355.isReadable;
         if (object01355_isReadable)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(object01355_isReadable, dest);
         }
         string object01355_preset = object01355.preset;
@@ -366,7 +366,7 @@ public sealed partial class RTTypeModel : TypeModel
         int object01365_maximumLOD = object01365.maximumLOD;
         if (object01365_maximumLOD != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(object01365_maximumLOD, dest);
         }
     }

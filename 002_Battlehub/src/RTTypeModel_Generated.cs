@@ -1,6 +1,6 @@
 public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
 {
-    protected internal override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
+    protected override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
     {
         switch (key)
         {

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-namespace Battlehub.RTSaveLoad
-{
     public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
     {
         private static void Write(global::System.Collections.Generic.List<global::Battlehub.RTSaveLoad.UnityEngineNS.JointDriveSurrogate> obj, ProtoBuf.ProtoWriter dest)
@@ -38,7 +36,7 @@ namespace Battlehub.RTSaveLoad
                             {
                                 global::System.Collections.Generic.List<global::Battlehub.RTSaveLoad.UnityEngineNS.JointDriveSurrogate> obj = initialValue;
                                 ProtoBuf.SubItemToken token24 = ProtoBuf.ProtoReader.StartSubItem(source);
-                                global::Battlehub.RTSaveLoad.UnityEngineNS.JointDriveSurrogate obj2 = global::Battlehub.RTSaveLoad.RTTypeModel.Read((global::Battlehub.RTSaveLoad.UnityEngineNS.JointDriveSurrogate)null, source);
+                                global::Battlehub.RTSaveLoad.UnityEngineNS.JointDriveSurrogate obj2 = RTTypeModel.Read((global::Battlehub.RTSaveLoad.UnityEngineNS.JointDriveSurrogate)null, source);
                                 ProtoBuf.ProtoReader.EndSubItem(token24, source);
                                 obj.Add(obj2);
                             }
@@ -180,7 +178,7 @@ namespace Battlehub.RTSaveLoad
                             {
                                 System.Collections.Generic.List<global::Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSpringSurrogate> obj12 = list;
                                 ProtoBuf.SubItemToken token10 = ProtoBuf.ProtoReader.StartSubItem(source);
-                                global::Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSpringSurrogate val = global::Battlehub.RTSaveLoad.RTTypeModel.Read((global::Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSpringSurrogate)null, source);
+                                global::Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSpringSurrogate val = RTTypeModel.Read((global::Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSpringSurrogate)null, source);
                                 ProtoBuf.ProtoReader.EndSubItem(token10, source);
                                 obj12.Add(val);
                             }
@@ -250,7 +248,7 @@ namespace Battlehub.RTSaveLoad
                             {
                                 global::System.Collections.Generic.List<global::Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSpringSurrogate> obj = initialValue;
                                 ProtoBuf.SubItemToken token12 = ProtoBuf.ProtoReader.StartSubItem(source);
-                                global::Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSpringSurrogate obj2 = global::Battlehub.RTSaveLoad.RTTypeModel.Read((global::Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSpringSurrogate)null, source);
+                                global::Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSpringSurrogate obj2 = RTTypeModel.Read((global::Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSpringSurrogate)null, source);
                                 ProtoBuf.ProtoReader.EndSubItem(token12, source);
                                 obj.Add(obj2);
                             }
@@ -410,7 +408,7 @@ namespace Battlehub.RTSaveLoad
                             {
                                 System.Collections.Generic.List<global::Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate> obj12 = list;
                                 ProtoBuf.SubItemToken token10 = ProtoBuf.ProtoReader.StartSubItem(source);
-                                global::Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate val = global::Battlehub.RTSaveLoad.RTTypeModel.Read((global::Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate)null, source);
+                                global::Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate val = RTTypeModel.Read((global::Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate)null, source);
                                 ProtoBuf.ProtoReader.EndSubItem(token10, source);
                                 obj12.Add(val);
                             }
@@ -480,7 +478,7 @@ namespace Battlehub.RTSaveLoad
                             {
                                 global::System.Collections.Generic.List<global::Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate> obj = initialValue;
                                 ProtoBuf.SubItemToken token12 = ProtoBuf.ProtoReader.StartSubItem(source);
-                                global::Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate obj2 = global::Battlehub.RTSaveLoad.RTTypeModel.Read((global::Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate)null, source);
+                                global::Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate obj2 = RTTypeModel.Read((global::Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate)null, source);
                                 ProtoBuf.ProtoReader.EndSubItem(token12, source);
                                 obj.Add(obj2);
                             }
@@ -599,4 +597,3 @@ namespace Battlehub.RTSaveLoad
             }
         }
     }
-}

@@ -7,8 +7,7 @@ using ProtoBuf;
 using Battlehub.RTCommon;
 using UnityEngine.Events;
 
-namespace Battlehub.RTSaveLoad
-{
+using Battlehub.RTSaveLoad;
     public sealed partial class RTTypeModel : TypeModel
     {
 	private static Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentArgumentCache[]> Read(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentArgumentCache[]> obj, ProtoBuf.ProtoReader source)
@@ -713,4 +712,3 @@ namespace Battlehub.RTSaveLoad
 		}
 	}
     }
-}

@@ -1,7 +1,5 @@
 #pragma warning disable 1591
 
-namespace Battlehub.RTSaveLoad
-{
     public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
     {
         private static void Write(global::Battlehub.RTSaveLoad.PrimitiveContract obj, ProtoBuf.ProtoWriter dest)
@@ -359,5 +357,4 @@ namespace Battlehub.RTSaveLoad
             }
         }
     }
-}
 #pragma warning restore 1591

@@ -15,8 +15,8 @@ using Battlehub.RTSaveLoad.PersistentObjects;
 using UnityEngine;
 using UnityEngine.UI;
 
-namespace Battlehub.RTSaveLoad
-{
+using Battlehub.RTSaveLoad;
+using PersistentObjects = Battlehub.RTSaveLoad.PersistentObjects;
     public sealed partial class RTTypeModel : TypeModel
     {
         /// <summary>
@@ -715,4 +715,3 @@ namespace Battlehub.RTSaveLoad
             }
         }
     }
-}

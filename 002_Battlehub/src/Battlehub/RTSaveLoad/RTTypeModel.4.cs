@@ -1,7 +1,5 @@
 using System;
 using ProtoBuf.Meta;
-namespace Battlehub.RTSaveLoad
-{
     public sealed partial class RTTypeModel : TypeModel
     {
         private static System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentAudioReverbFilter> Read(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentAudioReverbFilter> value, global::ProtoBuf.ProtoReader source) {
@@ -503,4 +501,3 @@ namespace Battlehub.RTSaveLoad
 			return value;
 		}
     }
-}

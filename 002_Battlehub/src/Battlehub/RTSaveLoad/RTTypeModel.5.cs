@@ -19,8 +19,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 #pragma warning disable 1591, 0612, 3021
-namespace Battlehub.RTSaveLoad
-{
     public sealed partial class RTTypeModel : TypeModel {
         /// <summary>
         /// Writes each font in the list as one field-1 sub-message. The list must not be null,
@@ -613,5 +611,4 @@ ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 }
         }
     }
-}
 #pragma warning restore 1591, 0612, 3021

@@ -7,8 +7,7 @@ using UnityEngine;
 using Battlehub.RTSaveLoad.PersistentObjects;
 using ProtoBuf;
 
-namespace Battlehub.RTSaveLoad
-{
+using Battlehub.RTSaveLoad;
     public sealed partial class RTTypeModel : TypeModel
     {
         private static void Write(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentLightProbeGroup[]> obj, ProtoWriter dest)
@@ -532,4 +531,3 @@ namespace Battlehub.RTSaveLoad
 
 
     }
-}

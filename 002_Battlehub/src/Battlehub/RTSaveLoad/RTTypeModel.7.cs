@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace Battlehub.RTSaveLoad
-{
     public sealed partial class RTTypeModel : TypeModel
     {
         #region Read Methods
@@ -410,4 +408,3 @@ namespace Battlehub.RTSaveLoad
         }
         #endregion
     }
-}

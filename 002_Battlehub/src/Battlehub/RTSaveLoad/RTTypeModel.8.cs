@@ -6,8 +6,8 @@ using ProtoBuf.Meta;
 using System;
 using System.Collections.Generic;
 
-namespace Battlehub.RTSaveLoad
-{
+using Battlehub.RTSaveLoad;
+using PersistentObjects = Battlehub.RTSaveLoad.PersistentObjects;
     public sealed partial class RTTypeModel : TypeModel
     {
         private static void Write(List<PersistentObjects.PersistentSpringJoint2D> value, ProtoWriter writer)
@@ -473,5 +473,4 @@ namespace Battlehub.RTSaveLoad
             }
         }
     }
-}
 #pragma warning restore 1591, 0612, 3021

@@ -1,7 +1,5 @@
 #pragma warning disable 1591
 
-namespace Battlehub.RTSaveLoad
-{
     public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
     {
         private static global::Battlehub.RTSaveLoad.UnityEngineNS.RectOffsetSurrogate Read(global::Battlehub.RTSaveLoad.UnityEngineNS.RectOffsetSurrogate obj, global::ProtoBuf.ProtoReader reader)
@@ -84,7 +82,7 @@ namespace Battlehub.RTSaveLoad
                             do
                             {
                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                                typedArr.Add(global::Battlehub.RTSaveLoad.RTTypeModel.Read((global::Battlehub.RTSaveLoad.UnityEngineNS.RectOffsetSurrogate)null, reader));
+                                typedArr.Add(RTTypeModel.Read((global::Battlehub.RTSaveLoad.UnityEngineNS.RectOffsetSurrogate)null, reader));
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             } while (reader.TryReadFieldHeader(field));
                             int oldLen = oldArr == null ? 0 : oldArr.Length;
@@ -134,7 +132,7 @@ namespace Battlehub.RTSaveLoad
                             do
                             {
                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                                obj.Add(global::Battlehub.RTSaveLoad.RTTypeModel.Read((global::Battlehub.RTSaveLoad.UnityEngineNS.RectOffsetSurrogate)null, reader));
+                                obj.Add(RTTypeModel.Read((global::Battlehub.RTSaveLoad.UnityEngineNS.RectOffsetSurrogate)null, reader));
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             } while (reader.TryReadFieldHeader(field));
                             break;
@@ -261,7 +259,7 @@ namespace Battlehub.RTSaveLoad
                             do
                             {
                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                                typedArr.Add(global::Battlehub.RTSaveLoad.RTTypeModel.Read((global::Battlehub.RTSaveLoad.UnityEngineNS.UINS.AnimationTriggersSurrogate)null, reader));
+                                typedArr.Add(RTTypeModel.Read((global::Battlehub.RTSaveLoad.UnityEngineNS.UINS.AnimationTriggersSurrogate)null, reader));
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             } while (reader.TryReadFieldHeader(field));
                             int oldLen = oldArr == null ? 0 : oldArr.Length;
@@ -311,7 +309,7 @@ namespace Battlehub.RTSaveLoad
                             do
                             {
                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                                obj.Add(global::Battlehub.RTSaveLoad.RTTypeModel.Read((global::Battlehub.RTSaveLoad.UnityEngineNS.UINS.AnimationTriggersSurrogate)null, reader));
+                                obj.Add(RTTypeModel.Read((global::Battlehub.RTSaveLoad.UnityEngineNS.UINS.AnimationTriggersSurrogate)null, reader));
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             } while (reader.TryReadFieldHeader(field));
                             break;
@@ -385,7 +383,7 @@ namespace Battlehub.RTSaveLoad
                             if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Battlehub.RTSaveLoad.UnityEngineNS.UINS.ColorBlockSurrogate(), reader);
                             global::UnityEngine.Color oldVal = obj.disabledColor;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            global::UnityEngine.Color newVal = global::Battlehub.RTSaveLoad.RTTypeModel.Read(oldVal, reader);
+                            global::UnityEngine.Color newVal = RTTypeModel.Read(oldVal, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             obj.disabledColor = newVal;
                             break;
@@ -402,7 +400,7 @@ namespace Battlehub.RTSaveLoad
                             if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Battlehub.RTSaveLoad.UnityEngineNS.UINS.ColorBlockSurrogate(), reader);
                             global::UnityEngine.Color oldVal = obj.highlightedColor;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            global::UnityEngine.Color newVal = global::Battlehub.RTSaveLoad.RTTypeModel.Read(oldVal, reader);
+                            global::UnityEngine.Color newVal = RTTypeModel.Read(oldVal, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             obj.highlightedColor = newVal;
                             break;
@@ -412,7 +410,7 @@ namespace Battlehub.RTSaveLoad
                             if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Battlehub.RTSaveLoad.UnityEngineNS.UINS.ColorBlockSurrogate(), reader);
                             global::UnityEngine.Color oldVal = obj.normalColor;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            global::UnityEngine.Color newVal = global::Battlehub.RTSaveLoad.RTTypeModel.Read(oldVal, reader);
+                            global::UnityEngine.Color newVal = RTTypeModel.Read(oldVal, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             obj.normalColor = newVal;
                             break;
@@ -422,7 +420,7 @@ namespace Battlehub.RTSaveLoad
                             if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Battlehub.RTSaveLoad.UnityEngineNS.UINS.ColorBlockSurrogate(), reader);
                             global::UnityEngine.Color oldVal = obj.pressedColor;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            global::UnityEngine.Color newVal = global::Battlehub.RTSaveLoad.RTTypeModel.Read(oldVal, reader);
+                            global::UnityEngine.Color newVal = RTTypeModel.Read(oldVal, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             obj.pressedColor = newVal;
                             break;
@@ -440,6 +438,5 @@ namespace Battlehub.RTSaveLoad
         }
     }
 
-}
 
 #pragma warning restore 1591

@@ -35,8 +35,6 @@ using UnityEngine.Video;
 using UnityEngine.XR.WSA;
 using UnityObject = UnityEngine.Object;
 
-namespace Battlehub.RTSaveLoad
-{
     public sealed partial class RTTypeModel : TypeModel
     {
         static RTTypeModel()
@@ -1075,4 +1073,3 @@ namespace Battlehub.RTSaveLoad
             knownTypes.Add(typeof(UnityEngine.Events.PersistentListenerMode), 1030);
         }
     }
-}

@@ -6,8 +6,6 @@ using Battlehub.RTSaveLoad;
 using Battlehub.RTSaveLoad.UnityEngineNS;
  
 #pragma warning disable 1591, 0612, 3021
-namespace Battlehub.RTSaveLoad
-{
     public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
     {
         private static Battlehub.RTSaveLoad.UnityEngineNS.JointLimitsSurrogate Read(Battlehub.RTSaveLoad.UnityEngineNS.JointLimitsSurrogate value, ProtoBuf.ProtoReader source)
@@ -616,5 +614,4 @@ namespace Battlehub.RTSaveLoad
         	return value;
         }
     }
-}
 #pragma warning restore 1591, 0612, 3021

@@ -6,7 +6,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using Battlehub.RTSLPointers;
 
-namespace ProtoBuf.Meta {
     public sealed partial class RTTypeModel : TypeModel {
         private static global::Battlehub.RTSaveLoad.PersistentObjects.PersistentCollider Read(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentCollider value, ProtoReader source)
         {
@@ -503,4 +502,3 @@ namespace ProtoBuf.Meta {
         }
     }
 
-}

@@ -3,8 +3,6 @@ using ProtoBuf;
 using System;
 using UnityEngine;
 
-namespace Battlehub.RTSaveLoad.PersistentObjects.UI
-{
     public sealed partial class RTTypeModel : TypeModel
     {
         static Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentGridLayoutGroup Read(Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentGridLayoutGroup obj, ProtoReader source)
@@ -489,4 +487,3 @@ namespace Battlehub.RTSaveLoad.PersistentObjects.UI
             return obj;
         }
     }
-}

@@ -1,0 +1,7 @@
+namespace Battlehub.RTSaveLoad
+{
+    [ProtoBuf.ProtoContract(ImplicitFields = ProtoBuf.ImplicitFields.AllPublic)]
+    public class NilContainer
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Battlehub.RTSaveLoad.PersistentObjects
+{
+    [ProtoBuf.ProtoContract(ImplicitFields = ProtoBuf.ImplicitFields.AllPublic)]
+    public class PersistentAssetBundle : PersistentObject
+    {
+    }
+}

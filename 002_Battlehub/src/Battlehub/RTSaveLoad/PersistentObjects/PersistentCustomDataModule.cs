@@ -1,0 +1,9 @@
+namespace Battlehub.RTSaveLoad.PersistentObjects
+{
+    [ProtoBuf.ProtoContract(ImplicitFields = ProtoBuf.ImplicitFields.AllPublic)]
+    public class PersistentCustomDataModule : Battlehub.RTSaveLoad.PersistentData
+    {
+        [ProtoBuf.ProtoMember(1)]
+        public bool enabled { get; set; }
+    }
+}

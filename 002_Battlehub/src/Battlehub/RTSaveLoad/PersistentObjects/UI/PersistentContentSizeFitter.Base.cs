@@ -1,0 +1,6 @@
+namespace Battlehub.RTSaveLoad.PersistentObjects.UI
+{
+    public partial class PersistentContentSizeFitter : Battlehub.RTSaveLoad.PersistentObjects.EventSystems.PersistentUIBehaviour
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Battlehub.RTSaveLoad.PersistentObjects.UI
+{
+    public partial class PersistentGridLayoutGroup : PersistentLayoutGroup
+    {
+    }
+}

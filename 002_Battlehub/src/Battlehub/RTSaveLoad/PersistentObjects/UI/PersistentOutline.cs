@@ -1,0 +1,7 @@
+namespace Battlehub.RTSaveLoad.PersistentObjects.UI
+{
+    [ProtoBuf.ProtoContract(ImplicitFields = ProtoBuf.ImplicitFields.AllPublic)]
+    public class PersistentOutline : PersistentShadow
+    {
+    }
+}
