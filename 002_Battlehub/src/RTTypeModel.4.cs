@@ -308,4 +308,485 @@ public sealed partial class RTTypeModel : TypeModel
             ProtoBuf.ProtoWriter.WriteString(val2_, dest);
         }
     }
+
+    static PersistentObject Read(PersistentObject obj, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Battlehub.RTSaveLoad.PersistentObjects.PersistentObject(), source);
+                    obj.hideFlags = source.ReadUInt32();
+                    break;
+                case 2:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Battlehub.RTSaveLoad.PersistentObjects.PersistentObject(), source);
+                    string name = source.ReadString();
+                    if (name != null) obj.name = name;
+                    break;
+                case 1159:
+                    {
+                        if (obj != null && !(obj is Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundle))
+                        {
+                            Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundle instance = new Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundle();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            obj = (Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)ProtoBuf.ProtoReader.Merge(source, obj, instance);
+                        }
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        obj = Read((Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundle)obj, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        break;
+                    }
+                case 1160:
+                    {
+                        if (obj != null && !(obj is Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundleManifest))
+                        {
+                            Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundleManifest instance = new Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundleManifest();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            obj = (Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)ProtoBuf.ProtoReader.Merge(source, obj, instance);
+                        }
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        obj = Read((Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundleManifest)obj, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        break;
+                    }
+                case 1161:
+                    {
+                        if (obj != null && !(obj is Battlehub.RTSaveLoad.PersistentObjects.PersistentScriptableObject))
+                        {
+                            Battlehub.RTSaveLoad.PersistentObjects.PersistentScriptableObject instance = new Battlehub.RTSaveLoad.PersistentObjects.PersistentScriptableObject();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            obj = (Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)ProtoBuf.ProtoReader.Merge(source, obj, instance);
+                        }
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        obj = Read((Battlehub.RTSaveLoad.PersistentObjects.PersistentScriptableObject)obj, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        break;
+                    }
+                case 1162:
+                    {
+                        if (obj != null && !(obj is Battlehub.RTSaveLoad.PersistentObjects.PersistentBillboardAsset))
+                        {
+                            Battlehub.RTSaveLoad.PersistentObjects.PersistentBillboardAsset instance = new Battlehub.RTSaveLoad.PersistentObjects.PersistentBillboardAsset();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            obj = (Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)ProtoBuf.ProtoReader.Merge(source, obj, instance);
+                        }
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        obj = Read((Battlehub.RTSaveLoad.PersistentObjects.PersistentBillboardAsset)obj, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        break;
+                    }
+                case 1163:
+                    {
+                        if (obj != null && !(obj is Battlehub.RTSaveLoad.PersistentObjects.PersistentComponent))
+                        {
+                            Battlehub.RTSaveLoad.PersistentObjects.PersistentComponent instance = new Battlehub.RTSaveLoad.PersistentObjects.PersistentComponent();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            obj = (Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)ProtoBuf.ProtoReader.Merge(source, obj, instance);
+                        }
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        obj = Read((Battlehub.RTSaveLoad.PersistentObjects.PersistentComponent)obj, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        break;
+                    }
+                case 1164:
+                    {
+                        if (obj != null && !(obj is Battlehub.RTSaveLoad.PersistentObjects.PersistentComputeShader))
+                        {
+                            Battlehub.RTSaveLoad.PersistentObjects.PersistentComputeShader instance = new Battlehub.RTSaveLoad.PersistentObjects.PersistentComputeShader();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            obj = (Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)ProtoBuf.ProtoReader.Merge(source, obj, instance);
+                        }
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        obj = Read((Battlehub.RTSaveLoad.PersistentObjects.PersistentComputeShader)obj, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        break;
+                    }
+                case 1165:
+                    {
+                        if (obj != null && !(obj is Battlehub.RTSaveLoad.PersistentObjects.PersistentGameObject))
+                        {
+                            Battlehub.RTSaveLoad.PersistentObjects.PersistentGameObject instance = new Battlehub.RTSaveLoad.PersistentObjects.PersistentGameObject();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            obj = (Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)ProtoBuf.ProtoReader.Merge(source, obj, instance);
+                        }
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        obj = Read((Battlehub.RTSaveLoad.PersistentObjects.PersistentGameObject)obj, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        break;
+                    }
+                case 1166:
+                    {
+                        if (obj != null && !(obj is Battlehub.RTSaveLoad.PersistentObjects.PersistentRenderSettings))
+                        {
+                            Battlehub.RTSaveLoad.PersistentObjects.PersistentRenderSettings instance = new Battlehub.RTSaveLoad.PersistentObjects.PersistentRenderSettings();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            obj = (Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)ProtoBuf.ProtoReader.Merge(source, obj, instance);
+                        }
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        obj = Read((Battlehub.RTSaveLoad.PersistentObjects.PersistentRenderSettings)obj, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        break;
+                    }
+                case 1167:
+                    {
+                        if (obj != null && !(obj is Battlehub.RTSaveLoad.PersistentObjects.PersistentQualitySettings))
+                        {
+                            Battlehub.RTSaveLoad.PersistentObjects.PersistentQualitySettings instance = new Battlehub.RTSaveLoad.PersistentObjects.PersistentQualitySettings();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            obj = (Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)ProtoBuf.ProtoReader.Merge(source, obj, instance);
+                        }
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        obj = Read((Battlehub.RTSaveLoad.PersistentObjects.PersistentQualitySettings)obj, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        break;
+                    }
+                case 1168:
+                    {
+                        if (obj != null && !(obj is Battlehub.RTSaveLoad.PersistentObjects.PersistentFlare))
+                        {
+                            Battlehub.RTSaveLoad.PersistentObjects.PersistentFlare instance = new Battlehub.RTSaveLoad.PersistentObjects.PersistentFlare();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            obj = (Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)ProtoBuf.ProtoReader.Merge(source, obj, instance);
+                        }
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        obj = Read((Battlehub.RTSaveLoad.PersistentObjects.PersistentFlare)obj, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        break;
+                    }
+                case 1169:
+                    {
+                        if (obj != null && !(obj is Battlehub.RTSaveLoad.PersistentObjects.PersistentLightProbes))
+                        {
+                            Battlehub.RTSaveLoad.PersistentObjects.PersistentLightProbes instance = new Battlehub.RTSaveLoad.PersistentObjects.PersistentLightProbes();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            obj = (Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)ProtoBuf.ProtoReader.Merge(source, obj, instance);
+                        }
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        obj = Read((Battlehub.RTSaveLoad.PersistentObjects.PersistentLightProbes)obj, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        break;
+                    }
+                case 1170:
+                    {
+                        if (obj != null && !(obj is Battlehub.RTSaveLoad.PersistentObjects.PersistentLightmapSettings))
+                        {
+                            Battlehub.RTSaveLoad.PersistentObjects.PersistentLightmapSettings instance = new Battlehub.RTSaveLoad.PersistentObjects.PersistentLightmapSettings();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            obj = (Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)ProtoBuf.ProtoReader.Merge(source, obj, instance);
+                        }
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        obj = Read((Battlehub.RTSaveLoad.PersistentObjects.PersistentLightmapSettings)obj, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        break;
+                    }
+                case 1171:
+                    {
+                        if (obj != null && !(obj is Battlehub.RTSaveLoad.PersistentObjects.PersistentMesh))
+                        {
+                            Battlehub.RTSaveLoad.PersistentObjects.PersistentMesh instance = new Battlehub.RTSaveLoad.PersistentObjects.PersistentMesh();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            obj = (Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)ProtoBuf.ProtoReader.Merge(source, obj, instance);
+                        }
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        obj = Read((Battlehub.RTSaveLoad.PersistentObjects.PersistentMesh)obj, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        break;
+                    }
+                case 1172:
+                    {
+                        if (obj != null && !(obj is Battlehub.RTSaveLoad.PersistentObjects.Rendering.PersistentGraphicsSettings))
+                        {
+                            Battlehub.RTSaveLoad.PersistentObjects.Rendering.PersistentGraphicsSettings instance = new Battlehub.RTSaveLoad.PersistentObjects.Rendering.PersistentGraphicsSettings();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            obj = (Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)ProtoBuf.ProtoReader.Merge(source, obj, instance);
+                        }
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        obj = Read((Battlehub.RTSaveLoad.PersistentObjects.Rendering.PersistentGraphicsSettings)obj, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        break;
+                    }
+                case 1173:
+                    {
+                        if (obj != null && !(obj is Battlehub.RTSaveLoad.PersistentObjects.PersistentShader))
+                        {
+                            Battlehub.RTSaveLoad.PersistentObjects.PersistentShader instance = new Battlehub.RTSaveLoad.PersistentObjects.PersistentShader();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            obj = (Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)ProtoBuf.ProtoReader.Merge(source, obj, instance);
+                        }
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        obj = Read((Battlehub.RTSaveLoad.PersistentObjects.PersistentShader)obj, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        break;
+                    }
+                case 1174:
+                    {
+                        if (obj != null && !(obj is Battlehub.RTSaveLoad.PersistentObjects.PersistentMaterial))
+                        {
+                            Battlehub.RTSaveLoad.PersistentObjects.PersistentMaterial instance = new Battlehub.RTSaveLoad.PersistentObjects.PersistentMaterial();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            obj = (Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)ProtoBuf.ProtoReader.Merge(source, obj, instance);
+                        }
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        obj = Read((Battlehub.RTSaveLoad.PersistentObjects.PersistentMaterial)obj, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        break;
+                    }
+                case 1175:
+                    {
+                        if (obj != null && !(obj is Battlehub.RTSaveLoad.PersistentObjects.PersistentShaderVariantCollection))
+                        {
+                            Battlehub.RTSaveLoad.PersistentObjects.PersistentShaderVariantCollection instance = new Battlehub.RTSaveLoad.PersistentObjects.PersistentShaderVariantCollection();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            obj = (Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)ProtoBuf.ProtoReader.Merge(source, obj, instance);
+                        }
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        obj = Read((Battlehub.RTSaveLoad.PersistentObjects.PersistentShaderVariantCollection)obj, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        break;
+                    }
+                case 1176:
+                    {
+                        if (obj != null && !(obj is Battlehub.RTSaveLoad.PersistentObjects.PersistentSprite))
+                        {
+                            Battlehub.RTSaveLoad.PersistentObjects.PersistentSprite instance = new Battlehub.RTSaveLoad.PersistentObjects.PersistentSprite();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            obj = (Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)ProtoBuf.ProtoReader.Merge(source, obj, instance);
+                        }
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        obj = Read((Battlehub.RTSaveLoad.PersistentObjects.PersistentSprite)obj, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        break;
+                    }
+                case 1177:
+                    {
+                        if (obj != null && !(obj is Battlehub.RTSaveLoad.PersistentObjects.PersistentTextAsset))
+                        {
+                            Battlehub.RTSaveLoad.PersistentObjects.PersistentTextAsset instance = new Battlehub.RTSaveLoad.PersistentObjects.PersistentTextAsset();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            obj = (Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)ProtoBuf.ProtoReader.Merge(source, obj, instance);
+                        }
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        obj = Read((Battlehub.RTSaveLoad.PersistentObjects.PersistentTextAsset)obj, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        break;
+                    }
+                case 1178:
+                    {
+                        if (obj != null && !(obj is Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture))
+                        {
+                            Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture instance = new Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            obj = (Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)ProtoBuf.ProtoReader.Merge(source, obj, instance);
+                        }
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        obj = Read((Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture)obj, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        break;
+                    }
+                case 1179:
+                    {
+                        if (obj != null && !(obj is Battlehub.RTSaveLoad.PersistentObjects.PersistentPhysicMaterial))
+                        {
+                            Battlehub.RTSaveLoad.PersistentObjects.PersistentPhysicMaterial instance = new Battlehub.RTSaveLoad.PersistentObjects.PersistentPhysicMaterial();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            obj = (Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)ProtoBuf.ProtoReader.Merge(source, obj, instance);
+                        }
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        obj = Read((Battlehub.RTSaveLoad.PersistentObjects.PersistentPhysicMaterial)obj, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        break;
+                    }
+                case 1180:
+                    {
+                        if (obj != null && !(obj is Battlehub.RTSaveLoad.PersistentObjects.PersistentPhysicsMaterial2D))
+                        {
+                            Battlehub.RTSaveLoad.PersistentObjects.PersistentPhysicsMaterial2D instance = new Battlehub.RTSaveLoad.PersistentObjects.PersistentPhysicsMaterial2D();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            obj = (Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)ProtoBuf.ProtoReader.Merge(source, obj, instance);
+                        }
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        obj = Read((Battlehub.RTSaveLoad.PersistentObjects.PersistentPhysicsMaterial2D)obj, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        break;
+                    }
+                case 1181:
+                    {
+                        if (obj != null && !(obj is Battlehub.RTSaveLoad.PersistentObjects.AI.PersistentNavMeshData))
+                        {
+                            Battlehub.RTSaveLoad.PersistentObjects.AI.PersistentNavMeshData instance = new Battlehub.RTSaveLoad.PersistentObjects.AI.PersistentNavMeshData();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            obj = (Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)ProtoBuf.ProtoReader.Merge(source, obj, instance);
+                        }
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        obj = Read((Battlehub.RTSaveLoad.PersistentObjects.AI.PersistentNavMeshData)obj, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        break;
+                    }
+                case 1182:
+                    {
+                        if (obj != null && !(obj is Battlehub.RTSaveLoad.PersistentObjects.PersistentAudioClip))
+                        {
+                            Battlehub.RTSaveLoad.PersistentObjects.PersistentAudioClip instance = new Battlehub.RTSaveLoad.PersistentObjects.PersistentAudioClip();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            obj = (Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)ProtoBuf.ProtoReader.Merge(source, obj, instance);
+                        }
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        obj = Read((Battlehub.RTSaveLoad.PersistentObjects.PersistentAudioClip)obj, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        break;
+                    }
+                case 1183:
+                    {
+                        if (obj != null && !(obj is Battlehub.RTSaveLoad.PersistentObjects.Audio.PersistentAudioMixer))
+                        {
+                            Battlehub.RTSaveLoad.PersistentObjects.Audio.PersistentAudioMixer instance = new Battlehub.RTSaveLoad.PersistentObjects.Audio.PersistentAudioMixer();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            obj = (Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)ProtoBuf.ProtoReader.Merge(source, obj, instance);
+                        }
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        obj = Read((Battlehub.RTSaveLoad.PersistentObjects.Audio.PersistentAudioMixer)obj, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        break;
+                    }
+                case 1184:
+                    {
+                        if (obj != null && !(obj is Battlehub.RTSaveLoad.PersistentObjects.Audio.PersistentAudioMixerSnapshot))
+                        {
+                            Battlehub.RTSaveLoad.PersistentObjects.Audio.PersistentAudioMixerSnapshot instance = new Battlehub.RTSaveLoad.PersistentObjects.Audio.PersistentAudioMixerSnapshot();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            obj = (Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)ProtoBuf.ProtoReader.Merge(source, obj, instance);
+                        }
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        obj = Read((Battlehub.RTSaveLoad.PersistentObjects.Audio.PersistentAudioMixerSnapshot)obj, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        break;
+                    }
+                case 1185:
+                    {
+                        if (obj != null && !(obj is Battlehub.RTSaveLoad.PersistentObjects.Audio.PersistentAudioMixerGroup))
+                        {
+                            Battlehub.RTSaveLoad.PersistentObjects.Audio.PersistentAudioMixerGroup instance = new Battlehub.RTSaveLoad.PersistentObjects.Audio.PersistentAudioMixerGroup();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            obj = (Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)ProtoBuf.ProtoReader.Merge(source, obj, instance);
+                        }
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        obj = Read((Battlehub.RTSaveLoad.PersistentObjects.Audio.PersistentAudioMixerGroup)obj, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        break;
+                    }
+                case 1186:
+                    {
+                        if (obj != null && !(obj is Battlehub.RTSaveLoad.PersistentObjects.PersistentRuntimeAnimatorController))
+                        {
+                            Battlehub.RTSaveLoad.PersistentObjects.PersistentRuntimeAnimatorController instance = new Battlehub.RTSaveLoad.PersistentObjects.PersistentRuntimeAnimatorController();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            obj = (Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)ProtoBuf.ProtoReader.Merge(source, obj, instance);
+                        }
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        obj = Read((Battlehub.RTSaveLoad.PersistentObjects.PersistentRuntimeAnimatorController)obj, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        break;
+                    }
+                case 1187:
+                    {
+                        if (obj != null && !(obj is Battlehub.RTSaveLoad.PersistentObjects.PersistentAvatar))
+                        {
+                            Battlehub.RTSaveLoad.PersistentObjects.PersistentAvatar instance = new Battlehub.RTSaveLoad.PersistentObjects.PersistentAvatar();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            obj = (Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)ProtoBuf.ProtoReader.Merge(source, obj, instance);
+                        }
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        obj = Read((Battlehub.RTSaveLoad.PersistentObjects.PersistentAvatar)obj, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        break;
+                    }
+                case 1188:
+                    {
+                        if (obj != null && !(obj is Battlehub.RTSaveLoad.PersistentObjects.PersistentAvatarMask))
+                        {
+                            Battlehub.RTSaveLoad.PersistentObjects.PersistentAvatarMask instance = new Battlehub.RTSaveLoad.PersistentObjects.PersistentAvatarMask();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            obj = (Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)ProtoBuf.ProtoReader.Merge(source, obj, instance);
+                        }
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        obj = Read((Battlehub.RTSaveLoad.PersistentObjects.PersistentAvatarMask)obj, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        break;
+                    }
+                case 1189:
+                    {
+                        if (obj != null && !(obj is Battlehub.RTSaveLoad.PersistentObjects.PersistentMotion))
+                        {
+                            Battlehub.RTSaveLoad.PersistentObjects.PersistentMotion instance = new Battlehub.RTSaveLoad.PersistentObjects.PersistentMotion();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            obj = (Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)ProtoBuf.ProtoReader.Merge(source, obj, instance);
+                        }
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        obj = Read((Battlehub.RTSaveLoad.PersistentObjects.PersistentMotion)obj, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        break;
+                    }
+                case 1190:
+                    {
+                        if (obj != null && !(obj is Battlehub.RTSaveLoad.PersistentObjects.PersistentTerrainData))
+                        {
+                            Battlehub.RTSaveLoad.PersistentObjects.PersistentTerrainData instance = new Battlehub.RTSaveLoad.PersistentObjects.PersistentTerrainData();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            obj = (Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)ProtoBuf.ProtoReader.Merge(source, obj, instance);
+                        }
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        obj = Read((Battlehub.RTSaveLoad.PersistentObjects.PersistentTerrainData)obj, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        break;
+                    }
+                case 1191:
+                    {
+                        if (obj != null && !(obj is Battlehub.RTSaveLoad.PersistentObjects.PersistentFont))
+                        {
+                            Battlehub.RTSaveLoad.PersistentObjects.PersistentFont instance = new Battlehub.RTSaveLoad.PersistentObjects.PersistentFont();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            obj = (Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)ProtoBuf.ProtoReader.Merge(source, obj, instance);
+                        }
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        obj = Read((Battlehub.RTSaveLoad.PersistentObjects.PersistentFont)obj, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        break;
+                    }
+                case 1192:
+                    {
+                        if (obj != null && !(obj is Battlehub.RTSaveLoad.PersistentObjects.Video.PersistentVideoClip))
+                        {
+                            Battlehub.RTSaveLoad.PersistentObjects.Video.PersistentVideoClip instance = new Battlehub.RTSaveLoad.PersistentObjects.Video.PersistentVideoClip();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            obj = (Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)ProtoBuf.ProtoReader.Merge(source, obj, instance);
+                        }
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        obj = Read((Battlehub.RTSaveLoad.PersistentObjects.Video.PersistentVideoClip)obj, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        break;
+                    }
+                case 99999:
+                    {
+                        if (obj != null && !(obj is Battlehub.RTSaveLoad.PersistentScript))
+                        {
+                            Battlehub.RTSaveLoad.PersistentScript instance = new Battlehub.RTSaveLoad.PersistentScript();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            obj = (Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)ProtoBuf.ProtoReader.Merge(source, obj, instance);
+                        }
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        obj = Read((Battlehub.RTSaveLoad.PersistentScript)obj, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        break;
+                    }
+                default:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Battlehub.RTSaveLoad.PersistentObjects.PersistentObject(), source);
+                    source.SkipField();
+                    break;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Battlehub.RTSaveLoad.PersistentObjects.PersistentObject(), source);
+        return obj;
+    }
 }

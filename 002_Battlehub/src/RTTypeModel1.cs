@@ -391,14 +391,14 @@ public sealed partial class RTTypeModel : TypeModel
                         case global::Battlehub.RTSaveLoad.RTShaderPropertyType.Range:
                             global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
                             break;
-                        case global::Battlehub.RTSaveLoad.RTShaderPropertyType.Texture:
-                            global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
+                        case global::Battlehub.RTSaveLoad.RTShaderPropertyType.Matrix:
+                            global::ProtoBuf.ProtoWriter.WriteInt32(6, b);
                             break;
                         case global::Battlehub.RTSaveLoad.RTShaderPropertyType.TexEnv:
-                            global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
+                            global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
                             break;
                         case global::Battlehub.RTSaveLoad.RTShaderPropertyType.Int:
-                            global::ProtoBuf.ProtoWriter.WriteInt32(6, b);
+                            global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
                             break;
                         default:
                             global::ProtoBuf.ProtoWriter.ThrowEnumException(b, array3[k]);
