@@ -38,7 +38,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.String, b);
 			// DynamicType stores the gradient's runtime type so Read can rebuild the concrete
 			// object. Key 261 must match the key passed to ReadNetObject in the Read methods.
-			BclHelpers.WriteNetObject(color, b, 261, BclHelpers.NetObjectOptions.DynamicType);
+			BclHelpers.WriteNetObject(color, b, 261, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
 		}
 		bool enabled = a.enabled;
 		// A false value is written as no field at all. For example, enabled = false produces no
@@ -69,7 +69,7 @@ public sealed partial class RTTypeModel : TypeModel
 					PersistentColorOverLifetimeModule persistentColorOverLifetimeModule = (a = new PersistentColorOverLifetimeModule());
 					ProtoReader.NoteObject(persistentColorOverLifetimeModule, b);
 				}
-				PersistentMinMaxGradient persistentMinMaxGradient = (PersistentMinMaxGradient)BclHelpers.ReadNetObject(a.color, b, 261, typeof(PersistentMinMaxGradient), BclHelpers.NetObjectOptions.DynamicType);
+				PersistentMinMaxGradient persistentMinMaxGradient = (PersistentMinMaxGradient)BclHelpers.ReadNetObject(a.color, b, 261, typeof(PersistentMinMaxGradient), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
 				// A null result keeps the existing color instead of clearing it.
 				if (persistentMinMaxGradient != null)
 				{
@@ -120,7 +120,7 @@ public sealed partial class RTTypeModel : TypeModel
 		if (color != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-			BclHelpers.WriteNetObject(color, b, 261, BclHelpers.NetObjectOptions.DynamicType);
+			BclHelpers.WriteNetObject(color, b, 261, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
 		}
 		bool enabled = a.enabled;
 		if (enabled)
@@ -149,7 +149,7 @@ public sealed partial class RTTypeModel : TypeModel
 					PersistentColorBySpeedModule persistentColorBySpeedModule = (a = new PersistentColorBySpeedModule());
 					ProtoReader.NoteObject(persistentColorBySpeedModule, b);
 				}
-				PersistentMinMaxGradient persistentMinMaxGradient = (PersistentMinMaxGradient)BclHelpers.ReadNetObject(a.color, b, 261, typeof(PersistentMinMaxGradient), BclHelpers.NetObjectOptions.DynamicType);
+				PersistentMinMaxGradient persistentMinMaxGradient = (PersistentMinMaxGradient)BclHelpers.ReadNetObject(a.color, b, 261, typeof(PersistentMinMaxGradient), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
 				if (persistentMinMaxGradient != null)
 				{
 					a.color = persistentMinMaxGradient;

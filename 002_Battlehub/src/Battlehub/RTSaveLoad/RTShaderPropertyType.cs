@@ -9,6 +9,5 @@ namespace Battlehub.RTSaveLoad
         TexEnv = 4,
         Int = 5,
         Matrix = 6,
-        Texture = 7,
     }
 }
