@@ -90,8 +90,9 @@ public class RTTypeModelTests
         Assert.Throws<InvalidOperationException>(() => Model.Serialize(new MemoryStream(), this));
     }
 
-    // Types that protobuf-net 2.4.4 cannot carry as the README explains.
-    static readonly Type[] Left = { };
+    // A top-level KeyValuePair<string, DataContract> read with no root value: protobuf-net 2.4.4 keeps the
+    // root slot open for the struct and hands it to the DataContract inside (see README).
+    static readonly Type[] Left = { typeof(KeyValuePair<string, DataContract>) };
 
     [Fact]
     public void EveryKnownTypeComesBackEqual()
