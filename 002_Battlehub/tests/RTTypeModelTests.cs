@@ -117,7 +117,7 @@ public class RTTypeModelTests
 
     static IEnumerable<MemberInfo> Members(Type t) =>
         t.GetFields(BindingFlags.Public | BindingFlags.Instance).Cast<MemberInfo>()
-            .Concat(t.GetProperties(BindingFlags.Public | BindingFlags.Instance).Where(p => p.CanWrite && p.CanRead && p.GetIndexParameters().Length == 0));
+            .Concat(t.GetProperties(BindingFlags.Public | BindingFlags.Instance).Where(p => p.GetSetMethod() != null && p.CanRead && p.GetIndexParameters().Length == 0));
 
     static Type TypeOf(MemberInfo m) => m is FieldInfo f ? f.FieldType : ((PropertyInfo)m).PropertyType;
     static object Get(MemberInfo m, object o) => m is FieldInfo f ? f.GetValue(o) : ((PropertyInfo)m).GetValue(o);
