@@ -38,7 +38,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.String, b);
 			// DynamicType stores the gradient's runtime type so Read can rebuild the concrete
 			// object. Key 261 must match the key passed to ReadNetObject in the Read methods.
-			BclHelpers.WriteNetObject(color, b, 261, BclHelpers.NetObjectOptions.DynamicType);
+			BclHelpers.WriteNetObject(color, b, 261, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
 		}
 		bool enabled = a.enabled;
 		// A false value is written as no field at all. For example, enabled = false produces no
@@ -46,7 +46,7 @@ public sealed partial class RTTypeModel : TypeModel
 		// already holds.
 		if (enabled)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ProtoWriter.WriteBoolean(enabled, b);
 		}
 	}
@@ -69,7 +69,7 @@ public sealed partial class RTTypeModel : TypeModel
 					PersistentColorOverLifetimeModule persistentColorOverLifetimeModule = (a = new PersistentColorOverLifetimeModule());
 					ProtoReader.NoteObject(persistentColorOverLifetimeModule, b);
 				}
-				PersistentMinMaxGradient persistentMinMaxGradient = (PersistentMinMaxGradient)BclHelpers.ReadNetObject(a.color, b, 261, typeof(PersistentMinMaxGradient), BclHelpers.NetObjectOptions.DynamicType);
+				PersistentMinMaxGradient persistentMinMaxGradient = (PersistentMinMaxGradient)BclHelpers.ReadNetObject(a.color, b, 261, typeof(PersistentMinMaxGradient), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
 				// A null result keeps the existing color instead of clearing it.
 				if (persistentMinMaxGradient != null)
 				{
@@ -120,12 +120,12 @@ public sealed partial class RTTypeModel : TypeModel
 		if (color != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-			BclHelpers.WriteNetObject(color, b, 261, BclHelpers.NetObjectOptions.DynamicType);
+			BclHelpers.WriteNetObject(color, b, 261, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
 		}
 		bool enabled = a.enabled;
 		if (enabled)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ProtoWriter.WriteBoolean(enabled, b);
 		}
 		Vector2 range = a.range;
@@ -149,7 +149,7 @@ public sealed partial class RTTypeModel : TypeModel
 					PersistentColorBySpeedModule persistentColorBySpeedModule = (a = new PersistentColorBySpeedModule());
 					ProtoReader.NoteObject(persistentColorBySpeedModule, b);
 				}
-				PersistentMinMaxGradient persistentMinMaxGradient = (PersistentMinMaxGradient)BclHelpers.ReadNetObject(a.color, b, 261, typeof(PersistentMinMaxGradient), BclHelpers.NetObjectOptions.DynamicType);
+				PersistentMinMaxGradient persistentMinMaxGradient = (PersistentMinMaxGradient)BclHelpers.ReadNetObject(a.color, b, 261, typeof(PersistentMinMaxGradient), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
 				if (persistentMinMaxGradient != null)
 				{
 					a.color = persistentMinMaxGradient;
@@ -212,19 +212,19 @@ public sealed partial class RTTypeModel : TypeModel
 		int cycleCount = a.cycleCount;
 		if (cycleCount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(cycleCount, b);
 		}
 		short maxCount = a.maxCount;
 		if (maxCount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ProtoWriter.WriteInt16(maxCount, b);
 		}
 		short minCount = a.minCount;
 		if (minCount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 			ProtoWriter.WriteInt16(minCount, b);
 		}
 		float repeatInterval = a.repeatInterval;
