@@ -1,8 +1,8 @@
 // Stand-in for the "PrimaryView" scene file: the terrain viewport. The ViewportManager with every
 // object and inspector field it reads (the cameras under GameCams, the suns, the brush light, water,
 // the vector rig, progress bars and text, the colourable UI, blank placeholder cursors and cookies:
-// the art is missing), the active terrain (100×100×100, 513² samples, one layer, a collider) and
-// the main-thread dispatcher.
+// the art is missing), the two skybox materials it loads, the active terrain (100×100×100, 513²
+// samples, one layer, a collider) and the main-thread dispatcher.
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -11,6 +11,8 @@ public static partial class Scenes
     static partial void BuildPrimaryView()
     {
         Make<UnityMainThreadDispatcher>("UnityMainThreadDispatcher");
+        Resources.assets["Skyboxes/GradientSky"] = new Material(Shader.Find("Skybox/Procedural")) {name = "GradientSky"};
+        Resources.assets["Skyboxes/ScatterSkyBox"] = new Material(Shader.Find("Skybox/Procedural")) {name = "ScatterSkyBox"};
 
         var terrain = Make<Terrain>("Terrain");
         terrain.terrainData = new TerrainData
