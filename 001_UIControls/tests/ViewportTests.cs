@@ -101,7 +101,6 @@ public class ViewportStartTests
         {
             try
             {
-                var output = p.StandardOutput.ReadToEndAsync();
                 app.Accept();
                 app.Send("0x01");
                 Assert.Equal("0x00|0x01", app.Next(""));
@@ -110,7 +109,7 @@ public class ViewportStartTests
                 Assert.Equal("1x01|F", app.Next("1x01"));
                 app.Send("0x05");
                 Assert.True(p.WaitForExit(10000));
-                Assert.Contains("Quality: 0\n", output.Result);
+                Assert.Contains("Quality: 0\n", p.StandardOutput.ReadToEnd());
             }
             finally
             {
