@@ -1,6 +1,7 @@
 // Stand-in for the main application's end of the viewport's pipe: creates the eight shared arrays the
 // viewport opens, listens on the loopback port, sends each line typed on standard input as one
-// message and prints each message the viewport sends. Ends when the viewport disconnects.
+// message (blank lines are skipped) and prints each message the viewport sends. Ends when the viewport
+// disconnects.
 using System;
 using System.IO;
 using System.Net;
@@ -40,6 +41,7 @@ public static class PipeHost
                 string line;
                 while ((line = Console.ReadLine()) != null)
                 {
+                    if (line.Length == 0) continue; // no message (the viewport reads a code from every one)
                     writer.Write(line);
                     writer.Flush();
                 }
