@@ -207,7 +207,7 @@ public class ViewportManager : MonoBehaviour
                         SetVectorScene(raw[1]);
                         break;
                     case "0x43":
-                        LoadVector(raw[1]);
+                        LoadVector(text.Substring(text.IndexOf('|') + 1));
                         break;
                     case "0x44":
                         SaveVector();
