@@ -11,8 +11,6 @@ public static partial class Scenes
     static partial void BuildPrimaryView()
     {
         Make<UnityMainThreadDispatcher>("UnityMainThreadDispatcher");
-        Resources.assets["Skyboxes/GradientSky"] = new Material(Shader.Find("Skybox/Procedural")) {name = "GradientSky"};
-        Resources.assets["Skyboxes/ScatterSkyBox"] = new Material(Shader.Find("Skybox/Procedural")) {name = "ScatterSkyBox"};
 
         var terrain = Make<Terrain>("Terrain");
         terrain.terrainData = new TerrainData
