@@ -274,11 +274,8 @@ namespace UnityEngine
         public static Object Load(string path, Type systemTypeInstance)
         {
             if (assets.TryGetValue(path, out var found) && systemTypeInstance.IsInstanceOfType(found)) return found;
-            Object blank;
-            if (systemTypeInstance == typeof(Texture2D) || systemTypeInstance == typeof(Texture)) blank = new Texture2D(1, 1);
-            else if (systemTypeInstance == typeof(GameObject)) blank = new GameObject(path) { isPrefabAsset = true };
-            else if (systemTypeInstance == typeof(Object) || systemTypeInstance == typeof(Material)) blank = new Material((Shader)null);
-            else blank = (Object)Activator.CreateInstance(systemTypeInstance);
+            // The scripts load textures and materials only.
+            Object blank = systemTypeInstance == typeof(Texture2D) ? (Object)new Texture2D(1, 1) : new Material((Shader)null);
             blank.name = path.Split('/').Last();
             return blank;
         }
