@@ -36,8 +36,8 @@ public sealed partial class RTTypeModel : TypeModel
 		if (color != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-			// DynamicType stores the gradient's runtime type so Read can rebuild the concrete
-			// object. Key 261 must match the key passed to ReadNetObject in the Read methods.
+			// The gradient goes as a tracked reference built by its constructor on load, as the Read
+			// methods ask for it. Key 261 must match the key passed to ReadNetObject in the Read methods.
 			BclHelpers.WriteNetObject(color, b, 261, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
 		}
 		bool enabled = a.enabled;

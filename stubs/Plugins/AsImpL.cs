@@ -63,7 +63,7 @@ namespace AsImpL
             }
             if (nextLine < lines.Length)
             {
-                for (int end = Math.Min(lines.Length, nextLine + LinesPerFrame); nextLine < end; nextLine++) Parse(lines[nextLine]);
+                for (int end = Math.Min(lines.Length, nextLine + LinesPerFrame); nextLine < end;) Parse(lines[nextLine++]);
                 progress.percentage = 50f * nextLine / lines.Length;
                 progress.message = "Parsing " + Path.GetFileName(filePath) + "...";
                 return false;

@@ -12,6 +12,12 @@ namespace Ookii.Dialogs
         public bool RestoreDirectory { get => dialog.RestoreDirectory; set => dialog.RestoreDirectory = value; }
         public string FileName => dialog.FileName;
 
-        public DialogResult ShowDialog() => dialog.ShowDialog();
+        public DialogResult ShowDialog()
+        {
+            DialogResult result = dialog.ShowDialog();
+            // Nothing else pumps WinForms' messages; without this the closed window stays on screen.
+            Application.DoEvents();
+            return result;
+        }
     }
 }

@@ -260,7 +260,15 @@ namespace UnityEngine
         internal static bool quitRequested;
         public static event Action quitting;
         public static void Quit() => quitRequested = true;
-        internal static void RaiseQuitting() => quitting?.Invoke();
+        internal static void RaiseQuitting()
+        {
+            if (quitting == null) return;
+            foreach (Action handler in quitting.GetInvocationList())
+            {
+                try { handler(); }
+                catch (Exception e) { Debug.LogException(e); }
+            }
+        }
     }
 
     public static partial class Resources
