@@ -44,6 +44,7 @@ public class Imprinter : MonoBehaviour
         }
         s = dialog.FileName;
         ObjectImporter oi = GetComponent<ObjectImporter>();
+        oi.ImportingComplete -= Completed;
         oi.ImportingComplete += Completed;
         // "Zero" is the name that Completed and Update later look up with GameObject.Find, so the
         // two must match.
