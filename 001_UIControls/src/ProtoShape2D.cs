@@ -238,8 +238,7 @@ public class PS2DSerializer
 
 	/// <summary>
 	/// Copies the shape's values into this instance, then serializes it. points takes the shape's
-	/// own list reference, not a copy. orderInLayer is not assigned, so it is written with this
-	/// instance's current value.
+	/// own list reference, not a copy.
 	/// </summary>
 	public string ToJson(ProtoShape2D ps2d)
 	{
@@ -262,6 +261,7 @@ public class PS2DSerializer
 		antialias = ps2d.antialias;
 		aaridge = ps2d.aaridge;
 		sortingLayer = ps2d.sortingLayer;
+		orderInLayer = ps2d.orderInLayer;
 		snapType = ps2d.snapType;
 		gridSize = ps2d.gridSize;
 		PivotPosition = ps2d.PivotPosition;
@@ -306,6 +306,7 @@ public class PS2DSerializer
 		ps2d.antialias = obj.antialias;
 		ps2d.aaridge = obj.aaridge;
 		ps2d.sortingLayer = obj.sortingLayer;
+		ps2d.orderInLayer = obj.orderInLayer;
 		ps2d.snapType = obj.snapType;
 		ps2d.gridSize = obj.gridSize;
 		ps2d.PivotPosition = obj.PivotPosition;

@@ -71,6 +71,7 @@ public class ProtoShape2D : MonoBehaviour {
 	public bool antialias;
 	public float aaridge = 0.02f;
 	public int sortingLayer;
+	public int orderInLayer;
 	public PS2DSnapType snapType;
 	public float gridSize = 1;
 	public PS2DPivotPositions PivotPosition;
