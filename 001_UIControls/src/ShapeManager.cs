@@ -124,8 +124,9 @@ public class ShapeManager : MonoBehaviour {
 			}
 
 			if(Input.GetKeyDown(KeyCode.Delete)) {
+				ProtoShape2D shapeToDelete = ps2d;
 				DeselectShape();
-				DestroyImmediate(ps2d.gameObject);
+				DestroyImmediate(shapeToDelete.gameObject);
 				return;
 			}
 
@@ -203,6 +204,9 @@ public class ShapeManager : MonoBehaviour {
 	}
 
 	public void OnShapeDrag() {
+		if(ps2d == null) {
+			return;
+		}
 		for(int i = 0; i < ps2d.points.Count; i++) {
 			points[i].transform.position = ps2d.transform.TransformPoint(new Vector3(ps2d.points[i].position.x, ps2d.points[i].position.y)) + Vector3.back * depthPoints;
 		}
@@ -376,7 +380,7 @@ public class ShapeManager : MonoBehaviour {
 	}
 
 	public void RestoreSerialized() {
-		if(ps2d != null) {
+		if(ps2d != null && File.Exists(filePath)) {
 			string input = File.ReadAllText(filePath);
 			PS2DSerializer s = new PS2DSerializer();
 			s.FromJson(ps2d, input);
@@ -404,6 +408,8 @@ public class ShapeManager : MonoBehaviour {
 		
 		mf.sharedMesh.Clear();
 		gridmf.sharedMesh.Clear();
+
+		ps2d = null;
 
 		if(curveIterationsText != null) {
 			curveIterationsText.text = "0";

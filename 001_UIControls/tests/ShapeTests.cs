@@ -89,8 +89,10 @@ public class ShapeTests : IDisposable
     [Fact]
     public void DeleteRemovesSelectedShape()
     {
-        AddShape();
-        Lines("key Delete");
+        var ps = AddShape();
+        Lines("key Escape", "mouse 0 down 10 10", "mouse 0 up 10 10", "key Delete");
+        Assert.Same(ps, Shape);
+        Lines("mouse 0 down " + At(ps.transform.position), "mouse 0 up " + At(ps.transform.position), "key Delete");
         Assert.Null(Shape);
         Assert.Empty(Children("Point"));
     }
