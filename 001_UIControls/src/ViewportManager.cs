@@ -19,6 +19,7 @@ public class ViewportManager : MonoBehaviour
 
 {
     private int ProcShader = -1;
+    private Texture2D procTexture;
 
 
     private string BufferName = "GaeaTest";
@@ -150,7 +151,9 @@ public class ViewportManager : MonoBehaviour
 
     private void Pipe_OnRead(string text)
     {
-        var raw = text.Replace(",", ".").Split(new[] {"|"}, StringSplitOptions.RemoveEmptyEntries);
+        var raw = text.Split(new[] {"|"}, StringSplitOptions.RemoveEmptyEntries);
+        if (raw.Length > 0 && raw[0] != "1x02")
+            raw = raw.Select(r => r.Replace(",", ".")).ToArray();
         if (IsVerbose)
         {
             if (raw[0] != "0x26" && raw[0] != "0x28" && raw[0] != "0x27" && raw[0] != "0x03" && raw[0] != "0x04")
@@ -701,6 +704,7 @@ public class ViewportManager : MonoBehaviour
 
         Terrain.activeTerrain.terrainData.size = new Vector3(terrainObjectSize, lastHeight, terrainObjectSize);
         Terrain.activeTerrain.terrainData.SetHeightsDelayLOD(0, 0, arr);
+        Terrain.activeTerrain.ApplyDelayedHeightmapModification();
         Terrain.activeTerrain.Flush();
     }
     #endregion Terrain
@@ -717,17 +721,24 @@ public class ViewportManager : MonoBehaviour
         {
             case 0:
                 Terrain.activeTerrain.materialType = Terrain.MaterialType.BuiltInLegacyDiffuse;
-                Terrain.activeTerrain.terrainData.terrainLayers[0].diffuseTexture = GetSlopeMap(f);
+                SetProceduralTexture(GetSlopeMap(f));
                 break;
             case 1:
                 Terrain.activeTerrain.materialType = Terrain.MaterialType.BuiltInLegacyDiffuse;
-                Terrain.activeTerrain.terrainData.terrainLayers[0].diffuseTexture = GetShadowMap(f,
-                    (int) Sunlight.transform.rotation.eulerAngles.y);
+                SetProceduralTexture(GetShadowMap(f,
+                    (int) Sunlight.transform.rotation.eulerAngles.y));
                 break;
             default:
                 UnSetMask(LastMat);
                 break;
         }
+    }
+
+    private void SetProceduralTexture(Texture2D tex)
+    {
+        Terrain.activeTerrain.terrainData.terrainLayers[0].diffuseTexture = tex;
+        if (procTexture != null) Destroy(procTexture);
+        procTexture = tex;
     }
 
     #endregion Materials
@@ -1311,7 +1322,7 @@ public class ViewportManager : MonoBehaviour
 
         if (IsErosionStudioActive)
         {
-            var ray = CAMERA.ScreenPointToRay(Input.mousePosition);
+            var ray = (ActiveCamera != null ? ActiveCamera : CAMERA).ScreenPointToRay(Input.mousePosition);
             if (Terrain.activeTerrain.GetComponent<Collider>().Raycast(ray, out var hit, Mathf.Infinity))
             {
                 Cursor.visible = false;

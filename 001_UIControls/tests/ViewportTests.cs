@@ -247,13 +247,17 @@ public class ViewportTests : IClassFixture<ViewportTests.Viewport>
         Player.Line("mouse 0 down 512 384");
         Assert.Equal("hit-(50.0, 25.0, 25.0)", app.Next("hit-"));
         Player.Line("mouse 0 up 512 384");
-        app.Do("0x14|0");
+        app.Do("0x12|1");
+        Player.Line("mouse 0 down 512 384");
+        Assert.Equal("hit-(50.0, 25.0, 50.0)", app.Next("hit-"));
+        Player.Line("mouse 0 up 512 384");
+        app.Do("0x14|0", "0x12|0");
     }
 
     [Fact]
     public void ScreenshotWritesPng()
     {
-        var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
+        var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ",1.png");
         app.Do("1x02|" + path);
         Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, File.ReadAllBytes(path).Take(4));
         File.Delete(path);

@@ -17,6 +17,9 @@ namespace UnityEngine
 
         public void Flush() { }
 
+        /// <summary>SetHeightsDelayLOD applies its heights at once here, so nothing is left to apply.</summary>
+        public void ApplyDelayedHeightmapModification() { }
+
         public float SampleHeight(Vector3 worldPosition)
         {
             var p = worldPosition - transform.position;
