@@ -143,96 +143,95 @@ public sealed partial class RTTypeModel : TypeModel {
     {
 				return (value != null) ? (object) Read((UnityEngine.Color32) value, reader) : (object) Read(default(UnityEngine.Color32), reader);
     }
-    internal static object ReadKey1008(object value, ProtoReader reader)
+    internal static object ReadParticleSystemCollisionMode(object value, ProtoReader reader)
     {
 				return (value != null) ? (object) Read((UnityEngine.ParticleSystemCollisionMode) value, reader) : (object) Read(default(UnityEngine.ParticleSystemCollisionMode), reader);
     }
-    internal static object ReadKey1009(object value, ProtoReader reader)
+    internal static object ReadParticleSystemCollisionQuality(object value, ProtoReader reader)
     {
 				return (value != null) ? (object) Read((UnityEngine.ParticleSystemCollisionQuality) value, reader) : (object) Read(default(UnityEngine.ParticleSystemCollisionQuality), reader);
     }
-    internal static object ReadKey1010(object value, ProtoReader reader)
+    internal static object ReadParticleSystemCollisionType(object value, ProtoReader reader)
     {
 				return (value != null) ? (object) Read((UnityEngine.ParticleSystemCollisionType) value, reader) : (object) Read(default(UnityEngine.ParticleSystemCollisionType), reader);
     }
-    internal static object ReadKey1011(object value, ProtoReader reader)
+    internal static object ReadParticleSystemOverlapAction(object value, ProtoReader reader)
     {
 				return (value != null) ? (object) Read((UnityEngine.ParticleSystemOverlapAction) value, reader) : (object) Read(default(UnityEngine.ParticleSystemOverlapAction), reader);
     }
-    internal static object ReadKey1012(object value, ProtoReader reader)
+    internal static object ReadScrollbarVisibility(object value, ProtoReader reader)
     {
 				return (value != null) ? (object) Read((UnityEngine.UI.ScrollRect.ScrollbarVisibility) value, reader) : (object) Read(default(UnityEngine.UI.ScrollRect.ScrollbarVisibility), reader);
     }
-    internal static object ReadKey1013(object value, ProtoReader reader)
+    internal static object ReadMovementType(object value, ProtoReader reader)
     {
 				return (value != null) ? (object) Read((UnityEngine.UI.ScrollRect.MovementType) value, reader) : (object) Read(default(UnityEngine.UI.ScrollRect.MovementType), reader);
     }
-    internal static object ReadKey1014(object value, ProtoReader reader)
+    internal static object ReadTransition(object value, ProtoReader reader)
     {
 				return (value != null) ? (object) Read((UnityEngine.UI.Selectable.Transition) value, reader) : (object) Read(default(UnityEngine.UI.Selectable.Transition), reader);
     }
-    internal static object ReadKey1015(object value, ProtoReader reader)
+    internal static object ReadCharacterValidation(object value, ProtoReader reader)
     {
 				return (value != null) ? (object) Read((UnityEngine.UI.InputField.CharacterValidation) value, reader) : (object) Read(default(UnityEngine.UI.InputField.CharacterValidation), reader);
     }
-    internal static object ReadKey1016(object value, ProtoReader reader)
+    internal static object ReadContentType(object value, ProtoReader reader)
     {
 				return (value != null) ? (object) Read((UnityEngine.UI.InputField.ContentType) value, reader) : (object) Read(default(UnityEngine.UI.InputField.ContentType), reader);
     }
-    internal static object ReadKey1017(object value, ProtoReader reader)
+    internal static object ReadInputType(object value, ProtoReader reader)
     {
 				return (value != null) ? (object) Read((UnityEngine.UI.InputField.InputType) value, reader) : (object) Read(default(UnityEngine.UI.InputField.InputType), reader);
     }
-    internal static object ReadKey1018(object value, ProtoReader reader)
+    internal static object ReadTouchScreenKeyboardType(object value, ProtoReader reader)
     {
 				return (value != null) ? (object) Read((UnityEngine.TouchScreenKeyboardType) value, reader) : (object) Read(default(UnityEngine.TouchScreenKeyboardType), reader);
     }
-    internal static object ReadKey1019(object value, ProtoReader reader)
+    internal static object ReadLineType(object value, ProtoReader reader)
     {
 				return (value != null) ? (object) Read((UnityEngine.UI.InputField.LineType) value, reader) : (object) Read(default(UnityEngine.UI.InputField.LineType), reader);
     }
-    internal static object ReadKey1020(object value, ProtoReader reader)
+    internal static object ReadScrollbarDirection(object value, ProtoReader reader)
     {
 				return (value != null) ? (object) Read((UnityEngine.UI.Scrollbar.Direction) value, reader) : (object) Read(default(UnityEngine.UI.Scrollbar.Direction), reader);
     }
-    internal static object ReadKey1021(object value, ProtoReader reader)
+    internal static object ReadSliderDirection(object value, ProtoReader reader)
     {
 				return (value != null) ? (object) Read((UnityEngine.UI.Slider.Direction) value, reader) : (object) Read(default(UnityEngine.UI.Slider.Direction), reader);
     }
-    internal static object ReadKey1022(object value, ProtoReader reader)
+    internal static object ReadRTShaderPropertyType(object value, ProtoReader reader)
     {
-				global::Battlehub.RTSaveLoad.RTShaderPropertyType obj;
-				return (value != null) ? (object) Read((global::Battlehub.RTSaveLoad.RTShaderPropertyType) value, reader) : (object) Read(obj = default(global::Battlehub.RTSaveLoad.RTShaderPropertyType), reader);
+				return (value != null) ? (object) Read((global::Battlehub.RTSaveLoad.RTShaderPropertyType) value, reader) : (object) Read(default(global::Battlehub.RTSaveLoad.RTShaderPropertyType), reader);
     }
-    internal static object ReadKey1023(object value, ProtoReader reader)
+    internal static object ReadProceduralCacheSize(object value, ProtoReader reader)
     {
 				return (value != null) ? (object) Read((UnityEngine.ProceduralCacheSize) value, reader) : (object) Read(default(UnityEngine.ProceduralCacheSize), reader);
     }
-    internal static object ReadKey1024(object value, ProtoReader reader)
+    internal static object ReadTextureDimension(object value, ProtoReader reader)
     {
 				return (value != null) ? (object) Read((UnityEngine.Rendering.TextureDimension) value, reader) : (object) Read(default(UnityEngine.Rendering.TextureDimension), reader);
     }
-    internal static object ReadKey1025(object value, ProtoReader reader)
+    internal static object ReadFilterMode(object value, ProtoReader reader)
     {
 				return (value != null) ? (object) Read((UnityEngine.FilterMode) value, reader) : (object) Read(default(UnityEngine.FilterMode), reader);
     }
-    internal static object ReadKey1026(object value, ProtoReader reader)
+    internal static object ReadTextureWrapMode(object value, ProtoReader reader)
     {
 				return (value != null) ? (object) Read((UnityEngine.TextureWrapMode) value, reader) : (object) Read(default(UnityEngine.TextureWrapMode), reader);
     }
-    internal static object ReadKey1027(object value, ProtoReader reader)
+    internal static object ReadKeyValuePair(object value, ProtoReader reader)
     {
 				return (value != null) ? (object) Read((System.Collections.Generic.KeyValuePair<string, global::Battlehub.RTSaveLoad.DataContract>) value, reader) : (object) Read(default(System.Collections.Generic.KeyValuePair<string, global::Battlehub.RTSaveLoad.DataContract>), reader);
     }
-    internal static object ReadKey1028(object value, ProtoReader reader)
+    internal static object ReadNavigationMode(object value, ProtoReader reader)
     {
 				return (value != null) ? (object) Read((UnityEngine.UI.Navigation.Mode) value, reader) : (object) Read(default(UnityEngine.UI.Navigation.Mode), reader);
     }
-    internal static object ReadKey1029(object value, ProtoReader reader)
+    internal static object ReadUnityEventCallState(object value, ProtoReader reader)
     {
 				return (value != null) ? (object) Read((UnityEngine.Events.UnityEventCallState) value, reader) : (object) Read(default(UnityEngine.Events.UnityEventCallState), reader);
     }
-    internal static object ReadKey1030(object value, ProtoReader reader)
+    internal static object ReadPersistentListenerMode(object value, ProtoReader reader)
     {
 				return (value != null) ? (object) Read((UnityEngine.Events.PersistentListenerMode) value, reader) : (object) Read(default(UnityEngine.Events.PersistentListenerMode), reader);
     }
